@@ -1,0 +1,7 @@
+using UnityEngine;
+/// <summary>
+/// This class declares no members, so it contributes nothing at runtime.
+/// </summary>
+public class GeneralSharingiOSBridge
+{
+}
