@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Numerics;
-using UnityEngine.UI;
+using Vector3 = UnityEngine.Vector3;
 
 //Core Scripts in Every Scene
 public class CountDownTimer : MonoBehaviour
@@ -136,14 +136,7 @@ public class CountDownTimer : MonoBehaviour
                 // Scales earnings to a 0..125 range of capacity: 50 of 100 gives 50*125/100 = 62.
                 tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")));
                 //UI Indicator Value Values
-                if (tempindicatevalue1 < 1)
-                {
-                    GameManager.instance.farmindicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
-                }
-                else
-                {
-                    GameManager.instance.farmindicator.transform.localScale = new Vector3(1, 1, 1);
-                }
+                GameManager.instance.farmindicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
                 counterValue = 0;
             }
             //Farm Calculation

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Drag and selection handler for the item named "movable15", which uses slot 14 in every

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 /// <summary>
 /// Drag controller for the item at slot 1 of the shared slot arrays. Selects it on press, moves it
 /// while held, tints it green or red by its local position, and closes the edit menu when it is

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 /// <summary>
 /// Drag controller for slot 19, matching the name "movable20". Selects it on press, moves it while
 /// held, tints it green or red by its local position, and closes the edit menu when it is dropped

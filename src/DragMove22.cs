@@ -1,6 +1,4 @@
-using ArabicSupport;
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Drag-and-edit handler for the decoration whose slot index is 21 and whose collider object is
@@ -111,10 +109,10 @@ public class DragMove22 : MonoBehaviour
 					GameManager.instance.SnowactivateobjectsBC[21].enabled = true;
 					GameManager.instance.NightactivateobjectsBC[21].enabled = true;
 					GameManager.instance.SnowNightactivateobjectsBC[21].enabled = true;
-					GameManager.instance.activateobjectsCommon(_confirmPlace: false);
-					GameManager.instance.NightactivateobjectsCommon(_isconfirmed: false);
-					GameManager.instance.SnowactivateobjectsCommon(_condirmed: false);
-					GameManager.instance.SnowNightactivateobjectsCommon(_isconfirmed: false);
+					GameManager.instance.activateobjectsCommon(false);
+					GameManager.instance.NightactivateobjectsCommon(false);
+					GameManager.instance.SnowactivateobjectsCommon(false);
+					GameManager.instance.SnowNightactivateobjectsCommon(false);
 					DragMoveObjects.instance.activateobjects21.enabled = true;
 					DragMoveObjects.instance.Nightactivateobjects21.enabled = true;
 					DragMoveObjects.instance.Snowactivateobjects21.enabled = true;

@@ -1,6 +1,4 @@
-using ArabicSupport;
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Same handler as the other drag classes, for slot index 2 and the collider named "movable3". Keep
@@ -103,10 +101,10 @@ public class DragMove3 : MonoBehaviour
 					GameManager.instance.SnowactivateobjectsBC[2].enabled = true;
 					GameManager.instance.NightactivateobjectsBC[2].enabled = true;
 					GameManager.instance.SnowNightactivateobjectsBC[2].enabled = true;
-					GameManager.instance.activateobjectsCommon(_confirmPlace: false);
-					GameManager.instance.NightactivateobjectsCommon(_isconfirmed: false);
-					GameManager.instance.SnowactivateobjectsCommon(_condirmed: false);
-					GameManager.instance.SnowNightactivateobjectsCommon(_isconfirmed: false);
+					GameManager.instance.activateobjectsCommon(false);
+					GameManager.instance.NightactivateobjectsCommon(false);
+					GameManager.instance.SnowactivateobjectsCommon(false);
+					GameManager.instance.SnowNightactivateobjectsCommon(false);
 					DragMoveObjects.instance.activateobjects2.enabled = true;
 					DragMoveObjects.instance.Nightactivateobjects2.enabled = true;
 					DragMoveObjects.instance.Snowactivateobjects2.enabled = true;

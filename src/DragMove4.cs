@@ -1,6 +1,4 @@
-using ArabicSupport;
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Same drag-and-select logic, for slot index 3 and the collider named "movable4".
@@ -100,10 +98,10 @@ public class DragMove4 : MonoBehaviour
 					GameManager.instance.SnowactivateobjectsBC[3].enabled = true;
 					GameManager.instance.NightactivateobjectsBC[3].enabled = true;
 					GameManager.instance.SnowNightactivateobjectsBC[3].enabled = true;
-					GameManager.instance.activateobjectsCommon(_confirmPlace: false);
-					GameManager.instance.NightactivateobjectsCommon(_isconfirmed: false);
-					GameManager.instance.SnowactivateobjectsCommon(_condirmed: false);
-					GameManager.instance.SnowNightactivateobjectsCommon(_isconfirmed: false);
+					GameManager.instance.activateobjectsCommon(false);
+					GameManager.instance.NightactivateobjectsCommon(false);
+					GameManager.instance.SnowactivateobjectsCommon(false);
+					GameManager.instance.SnowNightactivateobjectsCommon(false);
 					DragMoveObjects.instance.activateobjects3.enabled = true;
 					DragMoveObjects.instance.Nightactivateobjects3.enabled = true;
 					DragMoveObjects.instance.Snowactivateobjects3.enabled = true;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts;
 
 /// <summary>
 /// Drag-and-select handler for one placeable item, slot 7 of the 22-slot state arrays in

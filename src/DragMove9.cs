@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts;
 
 /// <summary>
 /// Same handler as DragMove8, bound to slot 8 and to the object named "movable9".

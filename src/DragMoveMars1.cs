@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts;
 
 /// <summary>
 /// Drag-and-select handler for slot 0 of the 31-slot mars state arrays, tied to the object named

@@ -1,5 +1,4 @@
 using UnityEngine; 
-using UnityEngine.UI;
 
 /// <summary>
 /// Drag and edit-menu handler for the decoration in slot 9 of the shared mars arrays; every index 9

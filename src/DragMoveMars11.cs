@@ -1,5 +1,4 @@
 using UnityEngine; 
-using UnityEngine.UI;
 
 /// <summary>
 /// Same handler for slot 10 and name "marsmovable11". Every index 10 must stay consistent.

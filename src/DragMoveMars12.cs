@@ -1,5 +1,4 @@
 using UnityEngine; 
-using UnityEngine.UI;
 
 /// <summary>
 /// Same handler for slot 11 and name "marsmovable12". The indices and name must be changed

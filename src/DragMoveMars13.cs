@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Drag-and-select handler for layout slot 12, whose object is named "marsmovable13". Slot indices

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Drag-and-select handler for layout slot 13, whose object is named "marsmovable14". Slot indices

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Drag-and-select handler for layout slot 14, whose object is named "marsmovable15". Slot indices

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Handles click-to-select and drag for the piece at slot 20; slot 20 is the one named

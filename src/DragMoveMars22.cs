@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Same behavior as the slot 20 script, but for slot 21 and the object named "marsmovable22".

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Slot 22 version of the drag script, tied to the object named "marsmovable23".

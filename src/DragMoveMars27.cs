@@ -1,8 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
-using AdvancedInputFieldPlugin;
 using UnityEngine.Advertisements;
 
 /// <summary>

@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 
 /// <summary>
 /// Drag-and-select handler for the item at slot 3 of the shared mars arrays; slot 3 appears in the

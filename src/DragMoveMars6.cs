@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 
 /// <summary>
 /// Drag-and-select handler for the item at slot 5 of the shared mars arrays; every array index here

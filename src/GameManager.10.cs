@@ -2,7 +2,6 @@ using I2.Loc;
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

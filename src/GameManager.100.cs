@@ -1,20 +1,11 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System.Numerics;
 using System;
-using UnityEngine.Audio;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour
 {
 
-    public GameObject marsstorePopUp;
-    BigInteger mynumber;
-    int marsgamescore;
-    public UILabel marsgameScoreLabel;
-    public UILabel marsterrotoryLabel;
-    public UILabel[] marsreputationLevel, marsreputationPrice, marsreputationBenifit;
-    public UISprite[] marsreputationTransperntBox, marsreputationLock;
 
     /// <summary>
     /// Buys the next level of upgrade slot 5, stepping "marsThrusterClick" from 0 to 1 to 2 to 3.

@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
 using System.Numerics;
-using ArabicSupport;
-using P31RestKit;
 using BigInteger = System.Numerics.BigInteger;
-using UnityEngine.SceneManagement;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour

@@ -1,8 +1,6 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System;
 using System.Text;
-using ArabicSupport;
 using System.Numerics;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;

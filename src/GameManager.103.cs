@@ -1,10 +1,8 @@
-using ArabicSupport;
 
 
 using UnityEngine;
 using System.Numerics;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

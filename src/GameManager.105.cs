@@ -1,10 +1,8 @@
 using UnityEngine;
 using System;
-using UnityEngine.SceneManagement;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;
 using System.Numerics;
-using ArabicSupport;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -5,25 +5,15 @@ using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject marsstorePopUp;
 
-    private BigInteger mynumber;
 
-    private int marsgamescore = 0;
 
-    public UILabel marsgameScoreLabel;
 
-    public UILabel marsterrotoryLabel;
 
-    public UILabel[] marsreputationLevel;
 
-    public UILabel[] marsreputationPrice;
 
-    public UILabel[] marsreputationBenifit;
 
-    public UISprite[] marsreputationTransperntBox;
 
-    public UISprite[] marsreputationLock;
 
     public void marsStreetCornerSalesmanClick()
     {

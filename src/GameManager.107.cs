@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using UnityEngine.UI;
 using UnityEngine.Advertisements; // Required When Using UnityAds SDK
 using UnityEngine.Analytics;
 using System.Numerics;

@@ -1,9 +1,7 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System;
 using System.Security.Cryptography;
 using System.Text;
-using UnityEngine.SceneManagement;
 
 using UnityEngine.Analytics;
 
@@ -12,20 +10,10 @@ using System.Numerics;
 public partial class GameManager : MonoBehaviour {
 
 
-    public GameObject marsstorePopUp;
-    BigInteger mynumber = 0;
 
 
 
-    int marsgamescore;
-    public UILabel marsgameScoreLabel;
 
-    public UILabel marsterrotoryLabel;
-    public UILabel[] marsreputationLevel;
-    public UILabel[] marsreputationPrice;
-    public UILabel[] marsreputationBenifit;
-    public UISprite[] marsreputationTransperntBox;
-    public UISprite[] marsreputationLock;
 
     /// <summary>
     /// Buys the next level of upgrade slot 14 on the Mars board. Progress lives in PlayerPrefs key

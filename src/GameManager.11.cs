@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 using System.Numerics;
-using UnityEngine.SceneManagement;
 using I2.Loc;
 using UnityEngine.Analytics;
 

@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.Advertisements;
 using System.Numerics;
 
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 
 

@@ -1,22 +1,11 @@
 using UnityEngine;
 using System;
 using System.Numerics;
-using ArabicSupport;
 
 public partial class GameManager : MonoBehaviour
 {
-	public GameObject marsstorePopUp;
 
-	BigInteger mynumber;
-	private int marsgamescore;
-	public UILabel marsgameScoreLabel;
-	public UILabel marsterrotoryLabel;
-	public UILabel[] marsreputationLevel;
-	public UILabel[] marsreputationPrice;
-	public UILabel[] marsreputationBenifit;
 
-	public UISprite[] marsreputationTransperntBox;
-	public UISprite[] marsreputationLock;
 
 	/// <summary>
 	/// Buys the next level of the upgrade at index 16. The saved "marsHustlerClick" value is the

@@ -8,17 +8,12 @@ using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour
   {
-    public GameObject marsstorePopUp;
     #region marsstatisticsColumnName
     #region IOS_Product_Price
-   private BigInteger mynumber;
   
-       private int marsgamescore;
     #endregion
 
     #region top_Game_Text
-    public UILabel marsgameScoreLabel;
-    public UILabel marsterrotoryLabel;
 
    
     #endregion
@@ -26,12 +21,7 @@ public partial class GameManager : MonoBehaviour
 
     #region Benifit_Array
    
-    public UILabel[] marsreputationLevel;
-    public UILabel[] marsreputationPrice;
-    public UILabel[] marsreputationBenifit;
-    public UISprite[] marsreputationTransperntBox;
 
-    public UISprite[] marsreputationLock;
 
     #endregion
 

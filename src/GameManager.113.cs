@@ -2,9 +2,7 @@ using System;
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
 
 
 

@@ -1,9 +1,7 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System;
 using System.Numerics;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
 using BigInteger = System.Numerics.BigInteger;
 using UnityEngine.Advertisements;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using UnityEngine.UI;
 using System.Linq;
 using System.Numerics;
 using UnityEngine.Advertisements;

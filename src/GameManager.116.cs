@@ -1,7 +1,5 @@
 using System.Numerics;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour

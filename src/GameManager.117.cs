@@ -1,23 +1,12 @@
 using UnityEngine;
 using System.Text;
 using System;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 using System.Linq;
 using BigInteger = System.Numerics.BigInteger;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject marsstorePopUp;
-    BigInteger mynumber = 0;
-    int marsgamescore;
-    public UILabel marsgameScoreLabel;
-    public UILabel marsterrotoryLabel;
-    public UILabel[] marsreputationLevel;
-    public UILabel[] marsreputationPrice;
-    public UILabel[] marsreputationBenifit;
-    public UISprite[] marsreputationTransperntBox;
-    public UISprite[] marsreputationLock;
     /// <summary>
     /// Click handler for upgrade slot 22. It runs only while PlayerPrefs "marsreputationlock22" is
     /// 1, and it picks the level step from "marsMainstreamSellerClick" (0, 1 or 2). At any other

@@ -1,27 +1,12 @@
-using UnityEngine.UI;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 using System;
 using System.Numerics;
-using UnityEngine.iOS;
 using System.Linq;
                 
 public partial class GameManager : MonoBehaviour
 {
-    /// <summary>
-    /// Reputation Mars world
-    /// </summary>
-    public GameObject marsstorePopUp;
-    BigInteger mynumber;
-    int marsgamescore;
-    public UILabel marsgameScoreLabel;
-    public UILabel marsterrotoryLabel;
-    public UILabel[] marsreputationLevel;
-    public UILabel[] marsreputationPrice;
-    public UILabel[] marsreputationBenifit;
-    public UISprite[] marsreputationTransperntBox;
-    public UISprite[] marsreputationLock;
    
     /// <summary>
     /// Buys the next level of reputation tier 23, at most three levels, stepping on the saved

@@ -6,7 +6,6 @@ using System.Numerics;
 using UnityEngine.Analytics;
 using Debug = UnityEngine.Debug;
 using Random = UnityEngine.Random;
-using Text = UnityEngine.UI.Text;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -2,27 +2,12 @@ using System;
 using System.Text;
 using System.Numerics;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using UnityEngine.Events;
-using UnityEngine.Analytics;
-using UnityEngine.Networking;
 using UnityEngine.Advertisements;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject marsstorePopUp;
 
-    private System.Numerics.BigInteger mynumber;
 
-    int marsgamescore;
-    public UILabel marsgameScoreLabel;
-    public UILabel marsterrotoryLabel;
-    public UILabel[] marsreputationLevel;
-    public UILabel[] marsreputationPrice;
-    public UILabel[] marsreputationBenifit;
-    public UISprite[] marsreputationTransperntBox;
-    public UISprite[] marsreputationLock;
 
     /// <summary>
     /// Handles a purchase of reputation slot index 25 (the 26th upgrade). It acts only once

@@ -1,24 +1,12 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System;
 using System.Security.Cryptography;
 using System.Text;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
 
 public partial class GameManager : MonoBehaviour
 {
 
-	public GameObject marsstorePopUp;
-	System.Numerics.BigInteger mynumber;
-	int marsgamescore;
-	public UILabel marsgameScoreLabel, marsterrotoryLabel;
-	public UILabel[] reputationBenifit;
-	public UILabel[] marsreputationLevel;
-	public UILabel[] marsreputationPrice;
-	public UILabel[] marsreputationBenifit;
-	public UISprite[] marsreputationTransperntBox;
-	public UISprite[] marsreputationLock;
 
 	public void marsKingpinClick()
 	{

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Net.Mime;
-using UnityEngine.SceneManagement;
 using System.Numerics;
 public partial class GameManager : MonoBehaviour
 {

@@ -2,10 +2,10 @@ using System;
 using System.Numerics;
 using System.Runtime;
 using System.Text;
-using ArabicSupport;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
+using Quaternion = UnityEngine.Quaternion;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

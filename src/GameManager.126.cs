@@ -4,55 +4,16 @@ using UnityEngine;
 using System.Collections;
 using AudienceNetwork;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using Prime31;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
+using Quaternion = UnityEngine.Quaternion;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {
-	private GameObject myObject11;
 
-	public GameObject earthObject;
-	public GameObject earthObjectnew;
-	public GameObject mainPanelObjectone;
-	public GameObject mainPanelObjecttwo;
-	public GameObject marsObject, QuitApplication, resetgamepopUp, resetgameCheatdeathpopUp;
-	public GameObject marsReputation, marsTerritory, marsOperations;
-	public GameObject marscustomization;
-	public GameObject marsstore;
-	public GameObject marsClaimGift, marsfarm, marsMagicBallPopUp, marsfarmUnlockpopup;
-	public GameObject marsmyobjectpos1;
-	public GameObject marscustomizePopup, marsUnlockPopUp, ExchangeObject, ExchangeNoMomeyPopUP;
-	public GameObject alienShipBubble, alienShip, marspopUp, UpgardeCoinExchange, marswatchAdpopup, marsnoAdsPopup;
-	public GameObject marsEditMenu;
-	public GameObject marsExitLayout;
-	public GameObject marspegionObject, marspegionNormal, marspegionWhite;
 
-	/// <summary>
-	/// These hold the last bird bonus calculation: 54 is the scaled score, 55 the bonus and 56 the
-	/// new score.
-	/// </summary>
-	BigInteger tempmynumber54;
-	BigInteger tempmynumber55;
-	BigInteger tempmynumber56;
-	int marsgamescore, marsadBufferTimer;
-	/// <summary>
-	/// Counts qualifying calls to marspegionObjectFun. It is public, so its starting value can be
-	/// set in the editor.
-	/// </summary>
-	public int marspegionObjectTimer = 0;
-	public UI2DSprite warp;
-	public GameObject[] labels;
-	/// <summary>
-	/// These three flags tell which screen asked for the pending IronSource interstitial. The warp
-	/// path sets only the last one.
-	/// </summary>
-	bool ISinterStartBool = false;
-	bool ISinterOperBool = false;
-	bool ISinterWarpBool = false;
-	private InterstitialAd interstitialAd;
 
 
 
@@ -66,7 +27,6 @@ public partial class GameManager : MonoBehaviour
 		resetgameCheatdeathpopUp.SetActive(false);
 	}
 
-	BigInteger calculatedvalueBelow;
 
 	/// <summary>
 	/// Inserts a single thousands comma for lengths 4 to 6 only. "1234" gives "1,234" and "123456"
@@ -104,7 +64,6 @@ public partial class GameManager : MonoBehaviour
 		return givenValueBelow;
 	}
 
-	BigInteger calculatedvalue;
 
 	/// <summary>
 	/// Shortens a digit string by its length alone, never by its value. Lengths 4 to 6 get K, 7 to

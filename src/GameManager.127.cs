@@ -1,15 +1,11 @@
-using ArabicSupport;
 using UnityEngine;
 using AudienceNetwork;
-using UnityEngine.UI;
 using System.Collections.Generic;
-using UnityEngine.SceneManagement;
 
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 using Prime31;
 using System.Numerics;
-using p31.restkit;
 using System.Collections;
 
 public partial class GameManager : MonoBehaviour

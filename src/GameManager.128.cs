@@ -1,12 +1,10 @@
 using UnityEngine;
-using UnityEngine.UI;
 using I2.Loc;
 using System;
 using UnityEngine.Advertisements;
 using Prime31;
 
 #if UNITY_EDITOR
-using UnityEditor;//important for unity editor
 #endif
 
     public partial class GameManager : MonoBehaviour

@@ -1,6 +1,5 @@
 using System.Numerics;
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {
@@ -15,8 +14,7 @@ public partial class GameManager : MonoBehaviour
 
         // The counter picks the tier. Values 1 to 20 match exactly, and 21 or more fall into the
         // last branch. With 0 or a negative value no branch runs, so both labels and both button
-        // objects keep their previous state. A call made while the counter is still 0 after the
-        // reset below therefore changes nothing on screen.
+        // objects keep their previous state.
         if (exchangeConvertBtnCounts == 1)
         {
 
@@ -1608,11 +1606,11 @@ public partial class GameManager : MonoBehaviour
 
             }
 
-            // The counter goes back to 0 only after this tier's labels and buttons are set, so the
-            // top tier stays on screen while the counter already reads 0. Within this method the
-            // counter is only read, except on this line. If the score parse above throws, this
-            // line is never reached and the counter keeps its value of 21 or more.
-            exchangeConvertBtnCounts = 0;
+            // The counter is held at 21 after this tier's labels and buttons are set, so Convert
+            // trades the top tier shown and the next DOWN press lands on tier 20. Within this
+            // method the counter is only read, except on this line. If the score parse above
+            // throws, this line is never reached and the counter keeps its value of 21 or more.
+            exchangeConvertBtnCounts = 21;
 
         }
 

@@ -1,17 +1,11 @@
 using UnityEngine;
 using System;
-using SA.iOS.Social;
-using SA.Android.Social;
 using System.Security.Cryptography;
 using System.Text;
 using Prime31;
-using SimpleJSON;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using Steamworks;
-using UnityEngine.Networking;
 using System.Numerics;
 using Random = UnityEngine.Random;
 using Vector3 = UnityEngine.Vector3;
@@ -415,8 +409,8 @@ public partial class GameManager : MonoBehaviour
         			PlayerPrefs.SetString("territoriesPriceBong28", "330000000000000000000000");
 
         			PlayerPrefs.SetString("operationsPriceBong0", "400");
-        			PlayerPrefs.SetString("operationsPriceBong2", "780");
-        			PlayerPrefs.SetString("operationsPriceBong1", "1200");
+        			PlayerPrefs.SetString("operationsPriceBong2", "1200");
+        			PlayerPrefs.SetString("operationsPriceBong1", "780");
         			PlayerPrefs.SetString("operationsPriceBong3", "6500");
         			PlayerPrefs.SetString("operationsPriceBong4", "13200");
         			PlayerPrefs.SetString("operationsPriceBong5", "50000");
@@ -831,8 +825,8 @@ public partial class GameManager : MonoBehaviour
         			PlayerPrefs.SetString("marsterritoriesPriceBong28", "330000000000000000000000");
 
         			PlayerPrefs.SetString("marsoperationsPriceBong0", "400");
-        			PlayerPrefs.SetString("marsoperationsPriceBong2", "780");
-        			PlayerPrefs.SetString("marsoperationsPriceBong1", "1200");
+        			PlayerPrefs.SetString("marsoperationsPriceBong2", "1200");
+        			PlayerPrefs.SetString("marsoperationsPriceBong1", "780");
         			PlayerPrefs.SetString("marsoperationsPriceBong3", "6500");
         			PlayerPrefs.SetString("marsoperationsPriceBong4", "13200");
         			PlayerPrefs.SetString("marsoperationsPriceBong5", "50000");
@@ -1661,8 +1655,8 @@ public partial class GameManager : MonoBehaviour
                 PlayerPrefs.SetString("marsterritoriesPriceBong28", "330000000000000000000000");
 
                 PlayerPrefs.SetString("marsoperationsPriceBong0", "400");
-                PlayerPrefs.SetString("marsoperationsPriceBong2", "780");
-                PlayerPrefs.SetString("marsoperationsPriceBong1", "1200");
+                PlayerPrefs.SetString("marsoperationsPriceBong2", "1200");
+                PlayerPrefs.SetString("marsoperationsPriceBong1", "780");
                 PlayerPrefs.SetString("marsoperationsPriceBong3", "6500");
                 PlayerPrefs.SetString("marsoperationsPriceBong4", "13200");
                 PlayerPrefs.SetString("marsoperationsPriceBong5", "50000");
@@ -2792,6 +2786,7 @@ public partial class GameManager : MonoBehaviour
             }
 
             AdMob.requestRewardBasedAd ("YOUR_ADMOB_ANDROID_REWARDED_ID", "YOUR_ADMOB_IOS_REWARDED_ID");
+            AdMobManager.rewardBasedAdRewardedUserEvent += rewardBasedAdRewardedUserEvent;
 
 
             //special deal offers

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Numerics;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour {
 

@@ -1,8 +1,6 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.Analytics;
 using System.Numerics;
-using ArabicSupport;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using ArabicSupport;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 using System.Numerics;

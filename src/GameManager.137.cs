@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.Analytics;
 using System.Numerics;
-using SA.Common.Data;
-using DG.Tweening;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,12 +1,8 @@
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using System.Text;
-using ArabicSupport;
 using System.Numerics;
-using P31RestKit;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Numerics;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 using Prime31;

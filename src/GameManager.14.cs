@@ -393,7 +393,7 @@ public partial class GameManager : MonoBehaviour
             }
             else if (PlayerPrefs.GetInt("marsExchangeEarthConvertClick") == 2)
             {
-                coinconvertLabel.text = "$ 10 AAE";
+                coinconvertLabel.text = "$ 10 AE";
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("10000000000000000000000000000"))
                 {
                     convertBtnActive.SetActive(true);
@@ -860,7 +860,7 @@ public partial class GameManager : MonoBehaviour
         {
             // Tier 13, ten times tier 12. It is the last of the tenfold steps. Rates 1 to 3 reach
             // 1 AI, 1 AH and 1 AF.
-            moinconvertLabel.text = "IT MOIN";
+            moinconvertLabel.text = "1T MOIN";
             if (PlayerPrefs.GetInt("marsExchangeEarthConvertClick") == 0)
             {
                 coinconvertLabel.text = "$ 50 AI";

@@ -1,6 +1,8 @@
 using UnityEngine;
 using Prime31;
 using System.Numerics;
+using Quaternion = UnityEngine.Quaternion;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour {
     /// <summary>

@@ -2,7 +2,6 @@ using UnityEngine;
 
 using Prime31;
 
-using UnityEngine.UI;
 
 
 using Analytics = UnityEngine.Analytics;
@@ -10,71 +9,27 @@ using Analytics = UnityEngine.Analytics;
 public partial class GameManager : MonoBehaviour
 {
 
-    public static GameManager instance;
 
-    public GameObject earthObject;
-    public GameObject marsObject;
-    public GameObject store;
-    public GameObject autoclickerPopUp;
-    public GameObject storeWaitPopUp;
-    public GameObject commonIAPPopup;
-    public GameObject clockmovementmission;
 
-    System.Numerics.BigInteger cashboost;
-    System.Numerics.BigInteger extraBoost;
-    System.Numerics.BigInteger superCrazyBoost;
-    System.Numerics.BigInteger crazyBoost;
 
-    System.Numerics.BigInteger tempmynumber;
-    System.Numerics.BigInteger tempmynumber2;
-    System.Numerics.BigInteger tempmynumber3;
-    System.Numerics.BigInteger tempmynumber4;
-    System.Numerics.BigInteger tempmynumber5;
-    System.Numerics.BigInteger tempmynumber6;
 
-    System.Numerics.BigInteger tempmynumber7;
-    System.Numerics.BigInteger tempmynumber8;
-    System.Numerics.BigInteger tempmynumber9;
-    System.Numerics.BigInteger tempmynumber10;
 
-    System.Numerics.BigInteger tempmynumber61;
-    System.Numerics.BigInteger tempmynumber62;
-    System.Numerics.BigInteger tempmynumber64;
-    System.Numerics.BigInteger totaltempindicateearthScoreONE;
-    System.Numerics.BigInteger totaltempindicateearthScoreTWO;
-    System.Numerics.BigInteger totaltempindicateearthScoreFBIONE;
-    System.Numerics.BigInteger totaltempindicateearthScoreFBITWO;
 
-    System.Numerics.BigInteger tempindicateearthONE;
-    System.Numerics.BigInteger tempindicateearthTWO;
 
     //gamescore
-    int gamescore = 0;
     //Gameclock timer
-    int timer = 0;
 
     //mars
-    int marsgamescore = 0;
     //Gameclock timer
-    int marstimer = 0;
 
     // Earth Game score
-    public UILabel gameScoreLabel;
     // Mars Game Score
-    public UILabel marsgameScoreLabel;
-
-    public GameObject[] commonIAPPopupLables;
-    public UISprite[] storeTransperntBox;
 
 
 
-    bool waittolevelupdatebool = false;
-    bool marswaittolevelupdatebool = false;
 
-    bool funtimerRunning = false;
-    bool funtimerDelayRunning = false;
 
-    string territorytotal;
+
 
     void timerFun()
     {

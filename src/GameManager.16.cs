@@ -1,7 +1,6 @@
 using System.Numerics;
 using Prime31;
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour {
 

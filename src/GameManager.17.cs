@@ -1,10 +1,8 @@
 using UnityEngine;
 using Prime31;
 using UnityEngine.Advertisements;
-using ArabicSupport;
 using UnityEngine.Analytics;
 using System.Numerics;
-using SimpleJSON;
 
 public partial class GameManager : MonoBehaviour {
 

@@ -2,7 +2,6 @@ using UnityEngine;
 
 using Prime31;
 using System.Numerics;
-using UnityEngine.UI;
 using System.Text;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;

@@ -1,9 +1,7 @@
 using Prime31;
 using UnityEngine;
-using ArabicSupport;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 using System.Text;
 using System.Linq.Expressions;
 using System.Numerics;

@@ -1,10 +1,8 @@
 using UnityEngine;
+using System.Collections;
 using System.Numerics;
-using JNL;
-using UnityEngine.SceneManagement;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
-using ArabicSupport;
+using Vector3 = UnityEngine.Vector3;
 public partial class GameManager : MonoBehaviour
 {
 	/// <summary>
@@ -1024,5 +1022,16 @@ public partial class GameManager : MonoBehaviour
 		// Started only after every row and label has been written, so the coroutine sees the
 		// finished layout, including where row 60 ended up. Each call starts a new instance.
 		StartCoroutine(UICenterOnChildfunction());
+	}
+
+	/// <summary>
+	/// The open handlers enable the centring on row 60, so the list snaps to the player's row.
+	/// Once it has had a second to settle there, the centring is turned off again, so the player
+	/// can scroll the list freely until it is next opened.
+	/// </summary>
+	IEnumerator UICenterOnChildfunction()
+	{
+		yield return new WaitForSeconds (1f);
+		LeaderBoardObjects[60].transform.GetComponent<UICenterOnChild>().enabled = false;
 	}
 }

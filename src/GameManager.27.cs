@@ -1,10 +1,6 @@
-using UnityEngine.SceneManagement;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.Networking;
-using ArabicSupport;
 using BigInteger = System.Numerics.BigInteger;
 
 public partial class GameManager : MonoBehaviour {

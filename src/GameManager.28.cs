@@ -1,9 +1,9 @@
 using UnityEngine;
 using UnityEngine.Advertisements;
 using System.Collections;
-using TapdaqSDKWrapper;
 using System.Collections.Generic;
 using System.Numerics;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

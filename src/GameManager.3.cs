@@ -1,9 +1,7 @@
 using System.Numerics;
 using System.Text;
-using ArabicSupport;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

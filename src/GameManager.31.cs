@@ -1,6 +1,6 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System.Numerics;
+using Vector3 = UnityEngine.Vector3;
 public partial class GameManager : MonoBehaviour
 {
     /// <summary>

@@ -1,21 +1,9 @@
-using GameAnalyticsSDK;
 using I2.Loc;
 using UnityEngine;
-using UnityEngine.UI;
-using CodeStage.AntiCheat.ObscuredTypes;
-using TapsellSDK;
 using System;
-using ArabicSupport;
-using UnityEngine.SocialPlatforms.Impl;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.Analytics;
-using UnityEngine.Networking;
-using Firebase.Firestore;
-using Firebase.Extensions;
-using Firebase.Auth;
 using Random = UnityEngine.Random;
 using System.Numerics;
-using GoogleMobileAds.Api;
 
 public partial class GameManager : MonoBehaviour
 {

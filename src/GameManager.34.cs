@@ -1,12 +1,7 @@
 using System;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using ArabicSupport;
 using UnityEngine.Advertisements;
-using UnityEngine.SocialPlatforms;
 using Prime31;
-using UnityEngine.Analytics;
 
 
 public partial class GameManager : MonoBehaviour

@@ -1,16 +1,10 @@
 using System.Numerics;
 using System;
 using System.Text;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using System.Diagnostics;
-using OneSignalPush.MiniJSON;
 using I2.Loc;
 using UnityEngine.Advertisements;
-using P31.Localization.Rtl;
 
 public partial class GameManager : MonoBehaviour
 {

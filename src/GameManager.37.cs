@@ -10,45 +10,19 @@ using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour {
 
-public static GameManager instance;
-
-public GameObject customization, fbiRedBtn,fbiGreenBtn,marsstore;
-
-public GameObject marsMagicBallPopUp,marsmagicballSprite,noAdsPopup;
-
-public GameObject marswatchAdpopup,marsnoAdsPopup,RewardfbiReduced,RewardfbiDouble,RewardfbiReducedmars,RewardfbiDoublemars;
-
-public GameObject WatchAdRewardfbiReduced, WatchAdRewardfbiDouble,WatchAdRewardfbiReducedmars, WatchAdRewardfbiDoublemars;
-
-System.Numerics.BigInteger tempmynumber14 = new System.Numerics.BigInteger();
-System.Numerics.BigInteger tempmynumber15 = new System.Numerics.BigInteger();
-System.Numerics.BigInteger tempmynumber19 = new System.Numerics.BigInteger();
-System.Numerics.BigInteger tempmynumber20 = new System.Numerics.BigInteger();
-System.Numerics.BigInteger tempmynumber21 = new System.Numerics.BigInteger();
-System.Numerics.BigInteger tempmynumber46 = new System.Numerics.BigInteger();
-System.Numerics.BigInteger tempmynumber47 = new System.Numerics.BigInteger();
-System.Numerics.BigInteger tempmynumber48 = new System.Numerics.BigInteger();
-System.Numerics.BigInteger tempmynumber49 = new System.Numerics.BigInteger();
-System.Numerics.BigInteger tempmynumber50 = new System.Numerics.BigInteger();
-System.Numerics.BigInteger tempmynumber51 = new System.Numerics.BigInteger();
-System.Numerics.BigInteger tempmynumber52 = new System.Numerics.BigInteger();
-System.Numerics.BigInteger tempmynumber53 = new System.Numerics.BigInteger();
-int gamescore, fbiCardvalue, marsgamescore;
 
 
-int marsadBufferTimer;
-public int adBufferTimer; 
-
-public UILabel greenLabel, redLabel,wildcardLabel,fbiclaimRewardlabel;
-
-public UILabel marsgameScoreLabel,marsmagicballLabel,marswatchAdpopupLabel;
-
-public UISprite[] fbicards;
 
 
-bool magicballvideobool, Customizevideobool, magicBallVideoFarmbool,magicBallVideoFarmmarsbool,Customizevideomarsbool;
 
-bool fbiearthDoublebool,fbiearthReducedbool,magicBallVideofbiearthReducedbool,magicBallVideofbiearthDoublebool,magicBallVideofbimarsReducedbool,magicBallVideofbimarsDoublebool;
+
+
+
+
+
+
+
+
 
 
 

@@ -3,10 +3,8 @@ using System;
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using ArabicSupport;
 using UnityEngine.Analytics;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {
@@ -583,6 +581,68 @@ public partial class GameManager : MonoBehaviour
             {
                 marsnoAdsPopup.SetActive(true);
             }
+        }
+    }
+
+    /// <summary>
+    /// Handles the Mars reduced-penalty video. Same reveal as the AdMob path for Mars: cards 1, 4
+    /// and 5 show their penalty and wildcard price from marsgamescore and marswildcards.
+    /// </summary>
+    void HandleShowResultfbimarsReduced(ShowResult result)
+    {
+        switch (result)
+        {
+            case ShowResult.Finished:
+                if (marsfbiCardvalue == 1)
+                {
+                    marsfbicards[0].spriteName = "1";
+                    marsfbicards[5].spriteName = "1";
+                    marsfbiRedBtn.SetActive(true);
+                    marsfbiGreenBtn.SetActive(true);
+                    tempmynumber46 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("marsgamescore")), BigInteger.Parse("35"));
+                    tempmynumber47 = BigInteger.Divide(tempmynumber46, BigInteger.Parse("100"));
+                    marsredLabel.text = "Pay Penalty  " + Calculations(tempmynumber47.ToString());
+                    marsgreenLabel.text = "Pay 5 Wildcard";
+                    marswildcardLabel.text = "X " + PlayerPrefs.GetInt("marswildcards");
+                    PlayerPrefs.SetInt("marstrackfbi1", 1);
+                }
+                if (marsfbiCardvalue == 4)
+                {
+                    marsfbicards[3].spriteName = "4";
+                    marsfbicards[5].spriteName = "4";
+                    marsfbiRedBtn.SetActive(true);
+                    marsfbiGreenBtn.SetActive(true);
+                    tempmynumber50 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("marsgamescore")), BigInteger.Parse("10"));
+                    tempmynumber51 = BigInteger.Divide(tempmynumber50, BigInteger.Parse("100"));
+                    marsredLabel.text = "Pay Penalty  " + Calculations(tempmynumber51.ToString());
+                    marsgreenLabel.text = "Pay 2 Wildcard";
+                    marswildcardLabel.text = "X " + PlayerPrefs.GetInt("marswildcards");
+                    PlayerPrefs.SetInt("marstrackfbi4", 1);
+                }
+                if (marsfbiCardvalue == 5)
+                {
+                    marsfbicards[4].spriteName = "5";
+                    marsfbicards[5].spriteName = "5";
+                    marsfbiRedBtn.SetActive(true);
+                    marsfbiGreenBtn.SetActive(true);
+                    tempmynumber52 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("marsgamescore")), BigInteger.Parse("20"));
+                    tempmynumber53 = BigInteger.Divide(tempmynumber52, BigInteger.Parse("100"));
+                    marsredLabel.text = "Pay Penalty  " + Calculations(tempmynumber53.ToString());
+                    marsgreenLabel.text = "Pay 3 Wildcard";
+                    marswildcardLabel.text = "X " + PlayerPrefs.GetInt("marswildcards");
+                    PlayerPrefs.SetInt("marstrackfbi5", 1);
+                }
+                WatchAdRewardfbiReducedmars.SetActive(true);
+                fbimarsReducedbool = true;
+                adBufferTimer = 0;
+                break;
+            case ShowResult.Skipped:
+                Debug.LogWarning("Video was skipped.");
+                adBufferTimer = 0;
+                break;
+            case ShowResult.Failed:
+                Debug.LogError("Video failed to show.");
+                break;
         }
     }
 }

@@ -1,13 +1,10 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System.Numerics;
 using System;
-using GoogleMobileAds.Api;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 using I2.Loc;
 
-using GameAnalyticsSDK;
 
 public partial class GameManager : MonoBehaviour 
 {

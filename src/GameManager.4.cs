@@ -22,6 +22,12 @@ public partial class GameManager : MonoBehaviour
     /// </summary>
     void EarthAnimationPlay()
     {
+        // A tap drops a coin unless the last one is still waiting to drop.
+        if (!moneybool)
+        {
+            StartCoroutine(moneyfallfunction());
+            moneybool = true;
+        }
         if (activateobjectsSingle.activeSelf == true)
         {
             // The isPlaying check keeps a running clip from being restarted from its first frame

@@ -3,9 +3,6 @@ using System;
 
 using System.Numerics;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using UnityEngine.Analytics;
 using UnityEngine.Advertisements;
 
 

@@ -1,17 +1,13 @@
 using UnityEngine;
-using UnityEngine.UI;
-using Facebook.MiniJSON;
 using System;
 using System.Numerics;
 using System.Security.Cryptography;
 using Prime31;
-using Facebook.Unity;
-using Assets.SimpleAndroidNotifications;
 using System.Linq;
 using System.Text;
 using UnityEngine.Advertisements;
 using AudienceNetwork;
-using UnityEngine.UnityAds;
+using Vector3 = UnityEngine.Vector3;
 
 
 

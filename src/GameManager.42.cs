@@ -5,8 +5,6 @@ using System.Linq;
 using System.Text;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {
@@ -701,7 +699,7 @@ public partial class GameManager : MonoBehaviour
 				if (isReady)
 				{
 					AdMob.displayInterstitial();
-					this.marsadBufferTimer = 0f;
+					this.marsadBufferTimer = 0;
 				}
 				else
 				{
@@ -719,7 +717,7 @@ public partial class GameManager : MonoBehaviour
 					{
 						global::UnityEngine.Debug.Log("Interstitial ad loaded.");
 						this.interstitialAd.Show();
-						this.marsadBufferTimer = 0f;
+						this.marsadBufferTimer = 0;
 					};
 					// If Audience Network fails to load, Unity Ads is used when its placement is
 					// ready. Otherwise an ironSource interstitial is only requested here, not
@@ -731,7 +729,7 @@ public partial class GameManager : MonoBehaviour
 						{
 							ShowOptions showOptions = new ShowOptions();
 							Advertisement.Show("dailygiftmars", showOptions);
-							this.marsadBufferTimer = 0f;
+							this.marsadBufferTimer = 0;
 						}
 						else
 						{
@@ -742,7 +740,7 @@ public partial class GameManager : MonoBehaviour
 							this.ISinterStartBool = false;
 							this.ISinterOperBool = true;
 							this.ISinterWarpBool = false;
-							this.marsadBufferTimer = 0f;
+							this.marsadBufferTimer = 0;
 						}
 					};
 					interstitialAd.InterstitialAdWillLogImpression = delegate()

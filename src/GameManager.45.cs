@@ -2,14 +2,9 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.Advertisements;
 #if UNITY_IOS
-using UnityEngine.iOS;
 #endif
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using System.Net.Sockets;
-using UnityEngine.Analytics;
 using System.Net.NetworkInformation;
-using ArabicSupport;
 using System.Numerics;
 using Vector3 = UnityEngine.Vector3;
 

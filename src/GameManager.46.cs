@@ -5,25 +5,6 @@ using System.Numerics;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject missionsIcon, missionsPopup, missionPopup, missionsmission, missionsReward, missionWaitObject, missionClaimBtn, missionOpenBtn, missionPlayRewardObject, missionRewardObject; // misssion reward and pass GameObjct
-    private int gamescore;
-    /// <summary>
-    /// Played only after the Open button is tapped, with its object activated just before.
-    /// </summary>
-    public UI2DSpriteAnimation missionPlayReward; //misssion reward and pass code
-    /// <summary>
-    /// Receives the "You finished Mission N" text for the mission picked by the completion check.
-    /// </summary>
-    public UILabel missionrewardLabel; //misssion reward and pass code
-    /// <summary>
-    /// Every entry is switched off at the start of each completion check. An empty array simply
-    /// skips that step.
-    /// </summary>
-    public GameObject[] missionsRewards; //misssion reward and pass code
-    /// <summary>
-    /// Indexed 0 to 2 by the one-time price setup, so it must hold at least three labels.
-    /// </summary>
-    public UILabel[] missionPriceLabel; //misssion reward and pass code
 
     /// <summary>
     /// Runs the one-time missions unlock. It needs "gamelevel" of at least 2 and "rewardfirsttime"

@@ -1,12 +1,10 @@
 using UnityEngine;
 
-using UnityEngine.UI;
 
 using System;
 
 using System.Text;
 
-using UnityEngine.SceneManagement;
 
 
 using System.Numerics;

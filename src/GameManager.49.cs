@@ -1,14 +1,8 @@
 using UnityEngine;
 using System.Numerics;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using UnityEngine.Networking;
-using GooglePlayGames.BasicApi.SavedGame;
 #if UNITY_IOS
-using NotificationServices= UnityEngine.iOS.NotificationServices;
 
 #endif
-using PP;
 
 public partial class GameManager : MonoBehaviour
 {
@@ -35,5 +29,55 @@ public partial class GameManager : MonoBehaviour
     public void mission1SkipPopupNoClick()
     {
         mission1SkipPopup.SetActive(false);
+    }
+
+    public void mission2SkipPopupClick()
+    {
+        if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext2")))
+        {
+            mission2SkipPopup.SetActive(true);
+            mission2SkipLabel.text = Calculations(PlayerPrefs.GetString("missionrewardtext2"));
+        }
+        else
+        {
+            storePopUp.SetActive(true);
+        }
+    }
+
+    public void mission2SkipPopupYesClick()
+    {
+        mission2SkipPopup.SetActive(false);
+
+        missions2skipbuttonclick();
+    }
+
+    public void mission2SkipPopupNoClick()
+    {
+        mission2SkipPopup.SetActive(false);
+    }
+
+    public void mission3SkipPopupClick()
+    {
+        if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
+        {
+            mission3SkipPopup.SetActive(true);
+            mission3SkipLabel.text = Calculations(PlayerPrefs.GetString("missionrewardtext3"));
+        }
+        else
+        {
+            storePopUp.SetActive(true);
+        }
+    }
+
+    public void mission3SkipPopupYesClick()
+    {
+        mission3SkipPopup.SetActive(false);
+
+        missions3skipbuttonclick();
+    }
+
+    public void mission3SkipPopupNoClick()
+    {
+        mission3SkipPopup.SetActive(false);
     }
 }

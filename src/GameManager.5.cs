@@ -473,6 +473,11 @@ public partial class GameManager : MonoBehaviour
     /// </summary>
     void MarsAnimationPlay()
     {
+        if (!marsmoneybool)
+        {
+            StartCoroutine(marsmoneyfallfunction());
+            marsmoneybool = true;
+        }
         if(marsactivateobjectsSingle.activeSelf)
         {
             if (!marsanimationPlayClick[0].isPlaying)

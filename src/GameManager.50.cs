@@ -1,10 +1,6 @@
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
-using ArabicSupport;
 using System.Numerics;
 using UnityEngine.Advertisements;
-using CI.HttpClient;
 
 
 public partial class GameManager : MonoBehaviour

@@ -1,13 +1,5 @@
 using UnityEngine;
 using System.Numerics;
-using ArabicSupport;
-using UnityEngine.SceneManagement;
-using GoogleMobileAds.Api;
-using P31RestKit;
-using Facebook.Unity;
-using SimpleJSON;
-using UnityEngine.UI;
-using UnityEngine.AI;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour {

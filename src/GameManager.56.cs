@@ -2,8 +2,6 @@ using UnityEngine.Analytics;
 
 using UnityEngine;
 using System.Numerics;
-using ArabicSupport;
-using SBSUtils.Restkit;
 using System.Text;
 
 

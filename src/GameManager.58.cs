@@ -1,9 +1,6 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 using System.Numerics;
-using ArabicSupport;
 
 public partial class GameManager : MonoBehaviour {
     /// <summary>

@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using Prime31;
+using Quaternion = UnityEngine.Quaternion;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour {
     /// <summary>
@@ -649,6 +649,14 @@ public partial class GameManager : MonoBehaviour {
         }
 
         rankingTransperntBox[7].gameObject.SetActive(true);
+    }
+
+    /// <summary>
+    /// Hands the game to the phone's share sheet. There is no share sheet here, so it only logs.
+    /// </summary>
+    public void ScreenshotFinishedSaving()
+    {
+        Debug.Log("share: the phone's share sheet would open here");
     }
     /// <summary>
     /// The rating prompt moves through sub-panels: Zero, then One, then either three for 1 to 3

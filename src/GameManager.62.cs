@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 using System.Numerics;
 using UnityEngine.Advertisements;

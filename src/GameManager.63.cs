@@ -1,8 +1,8 @@
 using System.Numerics;
 using I2.Loc;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {
@@ -214,6 +214,11 @@ public partial class GameManager : MonoBehaviour
     public void PersitageClose()
     {
         bongPrestiage.SetActive(false);
+    }
+
+    public void presstigePopUPClose()
+    {
+        presstigePopUP.SetActive(false);
     }
 
     public void perclickvalueOfprestiage()

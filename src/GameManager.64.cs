@@ -3,7 +3,6 @@ using System.Numerics;
 using System.Security.Cryptography;
 using System.Text;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 using Vector3 = UnityEngine.Vector3;
 
 
@@ -11,24 +10,7 @@ using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject bongmenupopup;
-    public UILabel bongTotalValueLabel;
 
-    /// <summary>
-    /// The discount loops write indices 0 to 28, so territoriesPrice and OperationsPrice need at
-    /// least 29 entries. The Prestige arrays need at least 7.
-    /// </summary>
-    public UILabel[] territoriesLevel;
-    public UILabel[] territoriesPrice;
-    public UILabel[] OperationsPrice;
-    public UILabel[] PrestigeLevelPercent;
-    public UILabel[] PrestigePrice;
-    public UISprite[] PrestigeBar;
-    /// <summary>
-    /// Flag n means the popup is confirming upgrade n. That maps to key suffix n-1, array index n-1
-    /// and the analytics prefix "prestigemenu_n".
-    /// </summary>
-    bool bongMenu1Bool, bongMenu2Bool, bongMenu3Bool, bongMenu4Bool, bongMenu5Bool, bongMenu6Bool, bongMenu7Bool;
 
     /// <summary>
     /// Confirms whichever upgrade flag is set. Each block is checked on its own, so every set flag

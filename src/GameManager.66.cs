@@ -1,21 +1,8 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System;
-using P31RestKit;
-using P31RestKit.UI;
-using TapdaqSDK;
-using A3;
-using ArabicSupport;
-using SimpleSoundManagerDemo;
-using UnityEngine.SocialPlatforms;
-using Facebook.Unity;
-using UnityEngine.Purchasing;
 using I2.Loc;
-using DG.Tweening;
-using Unity.RemoteConfig; 
 
 using System.Numerics;
-using UnityEngine.Networking;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,11 +1,5 @@
-using ArabicSupport;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using System;
-using UnityEngine.UI;
-using UnityEngine.Assertions;
-using UnityEngine.EventSystems;
-using UnityEngine.Networking;
 using UnityEngine.Analytics;
 using System.Net.Security;
 using I2;

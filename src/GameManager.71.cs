@@ -53,8 +53,8 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("reputationPrice5", (z).ToString());
                     reputationPrice[5].text = Calculations(PlayerPrefs.GetString("reputationPrice5"));
 
-                    // The benefit shown for level 1 is "20OK".
-                    PlayerPrefs.SetString("reputationBenifit5", "20OK");
+                    // The benefit shown for level 1 is "200K".
+                    PlayerPrefs.SetString("reputationBenifit5", "200K");
 
                     // bongBarValue0 values 1 to 4 append a +5, +10, +15 or +20 % bonus to the
                     // per-click text. Any other value, including 0, shows the bare benefit.

@@ -2,8 +2,6 @@ using System;
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
-using ArabicSupport;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour {

@@ -2,8 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Analytics;
 using System.Numerics;
-using UnityEngine.UI;
-using SimpleJSON;
 
 public partial class GameManager : MonoBehaviour
 {

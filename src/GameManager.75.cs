@@ -1,11 +1,8 @@
-using ArabicSupport;
 using System;
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
-using UnityEngine.SocialPlatforms;
 
 #pragma warning disable 0219, 0414, 0649
 

@@ -1,6 +1,5 @@
 using System.Numerics;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour

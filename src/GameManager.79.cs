@@ -3,9 +3,6 @@
 
 using System.Linq;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Networking;
-using UnityEngine.SceneManagement;
 using System;
 using System.Numerics;
 

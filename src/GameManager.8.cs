@@ -1,13 +1,7 @@
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.Purchasing;
 using UnityEngine.Advertisements; 
-using UnityEngine.UI;
 using I2.Loc;
-using UnityEngine.SceneManagement;
-using P31RestKit;
-using UnityEngine.Networking;
-using ArabicSupport;
 
 
 

@@ -1,14 +1,9 @@
-using ArabicSupport;
 using System;
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.Networking;
-using UnityEngine.SceneManagement;
-using UnityEngine.SocialPlatforms;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

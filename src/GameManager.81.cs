@@ -4,8 +4,6 @@ using UnityEngine;
 using System.Numerics;
 using System.Text;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
-using UnityEngine.Networking;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour

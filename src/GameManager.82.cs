@@ -1,7 +1,5 @@
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
-using UnityEngine.Audio;
 using UnityEngine.Advertisements;
 using System;
 using System.Numerics;

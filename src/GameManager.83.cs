@@ -1,10 +1,6 @@
 using UnityEngine;
 using System.Numerics;
 using UnityEngine.Analytics;
-using UnityEngine.Events;
-using UnityEngine.SocialPlatforms;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 
 public partial class GameManager : MonoBehaviour
 {

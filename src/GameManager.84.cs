@@ -1,13 +1,10 @@
-using ArabicSupport;
 using System;
 using System.Text;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;
 using System.Numerics;
 using System.Linq;
-using UnityEngine.SceneManagement;
 
 public partial class GameManager : MonoBehaviour {
 

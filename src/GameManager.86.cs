@@ -1,8 +1,6 @@
 using UnityEngine;
-using ArabicSupport;
 using System;
 using System.Text;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 

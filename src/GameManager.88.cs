@@ -1,5 +1,4 @@
 using UnityEngine;
-using ArabicSupport;
 using System.Numerics;
 using UnityEngine.Analytics;
 

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Numerics;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
-using UnityEngine.SceneManagement;
 using System.Text;
 
 public partial class GameManager : MonoBehaviour

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using System.Numerics;
 using I2.Loc;
-using ArabicSupport;
 
 public partial class GameManager : MonoBehaviour
 {

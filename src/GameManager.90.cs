@@ -1,9 +1,6 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System;
 using System.Numerics;
-using ArabicSupport;
-using UnityEngine.SceneManagement;
 
 using UnityEngine.Analytics;
 

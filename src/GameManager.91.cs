@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.Analytics;
 using System.Numerics;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System.Numerics;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
-using ArabicSupport;
 using System;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Numerics;
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

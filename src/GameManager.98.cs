@@ -1,12 +1,9 @@
-using Holoville.HOTween;
 using System.Numerics;
 using System;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
 #if UNITY_ADS
 using UnityEngine.Advertisements;
 #endif
-using UnityEngine.UI;
 using UnityEngine;
 public partial class GameManager : MonoBehaviour
 {

@@ -1,12 +1,7 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using System.Text;
-using UnityEngine.Scripting;
-using UnityEngine.Networking;
-using UnityEngine.Rendering;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;
 using System.Numerics;

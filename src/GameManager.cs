@@ -1,5 +1,4 @@
 using AudienceNetwork;
-using GooglePlayGames;
 using Prime31;
 using System.Numerics;
 using UnityEngine;
@@ -911,7 +910,7 @@ public partial class GameManager : MonoBehaviour
 	/// BigInteger is arbitrary-precision, so amounts held in these fields cannot overflow the way
 	/// int or long would. An unassigned BigInteger field starts at zero.
 	/// </summary>
-	private BigInteger mynumber;
+	private BigInteger mynumber = 0;
 
 	private BigInteger fbiride1;
 
@@ -995,9 +994,9 @@ public partial class GameManager : MonoBehaviour
 	/// </summary>
 	private int tapCount;
 
-	private int gamescore;
+	private int gamescore = 0;
 
-	private int timer;
+	private int timer = 0;
 
 	private int fbiCardvalue;
 
@@ -1019,9 +1018,9 @@ public partial class GameManager : MonoBehaviour
 
 	private int marstapCount;
 
-	private int marsgamescore;
+	private int marsgamescore = 0;
 
-	private int marstimer;
+	private int marstimer = 0;
 
 	private int marstapautoclickertimer;
 
@@ -1103,9 +1102,9 @@ public partial class GameManager : MonoBehaviour
 
 	private BigInteger tempmynumber13;
 
-	private BigInteger tempmynumber14;
+	private BigInteger tempmynumber14 = new System.Numerics.BigInteger();
 
-	private BigInteger tempmynumber15;
+	private BigInteger tempmynumber15 = new System.Numerics.BigInteger();
 
 	private BigInteger tempmynumber16;
 
@@ -1113,11 +1112,11 @@ public partial class GameManager : MonoBehaviour
 
 	private BigInteger tempmynumber18;
 
-	private BigInteger tempmynumber19;
+	private BigInteger tempmynumber19 = new System.Numerics.BigInteger();
 
-	private BigInteger tempmynumber20;
+	private BigInteger tempmynumber20 = new System.Numerics.BigInteger();
 
-	private BigInteger tempmynumber21;
+	private BigInteger tempmynumber21 = new System.Numerics.BigInteger();
 
 	private BigInteger tempmynumber22;
 
@@ -1167,21 +1166,21 @@ public partial class GameManager : MonoBehaviour
 
 	private BigInteger tempmynumber45;
 
-	private BigInteger tempmynumber46;
+	private BigInteger tempmynumber46 = new System.Numerics.BigInteger();
 
-	private BigInteger tempmynumber47;
+	private BigInteger tempmynumber47 = new System.Numerics.BigInteger();
 
-	private BigInteger tempmynumber48;
+	private BigInteger tempmynumber48 = new System.Numerics.BigInteger();
 
-	private BigInteger tempmynumber49;
+	private BigInteger tempmynumber49 = new System.Numerics.BigInteger();
 
-	private BigInteger tempmynumber50;
+	private BigInteger tempmynumber50 = new System.Numerics.BigInteger();
 
-	private BigInteger tempmynumber51;
+	private BigInteger tempmynumber51 = new System.Numerics.BigInteger();
 
-	private BigInteger tempmynumber52;
+	private BigInteger tempmynumber52 = new System.Numerics.BigInteger();
 
-	private BigInteger tempmynumber53;
+	private BigInteger tempmynumber53 = new System.Numerics.BigInteger();
 
 	private BigInteger tempmynumber54;
 
@@ -1250,9 +1249,9 @@ public partial class GameManager : MonoBehaviour
 
 	private bool ontimeonce;
 
-	private bool waittolevelupdatebool;
+	private bool waittolevelupdatebool = false;
 
-	private bool marswaittolevelupdatebool;
+	private bool marswaittolevelupdatebool = false;
 
 	private bool bongMenu1Bool;
 
@@ -1290,7 +1289,7 @@ public partial class GameManager : MonoBehaviour
 
 	public int pegionObjectTimer;
 
-	public int marspegionObjectTimer;
+	public int marspegionObjectTimer = 0;
 
 	public AudioSource audio;
 
@@ -1340,13 +1339,13 @@ public partial class GameManager : MonoBehaviour
 
 	public bool[] missionClickBool;
 
-	private bool ISinterStartBool;
+	private bool ISinterStartBool = false;
 
-	private bool ISinterOperBool;
+	private bool ISinterOperBool = false;
 
-	private bool ISinterWarpBool;
+	private bool ISinterWarpBool = false;
 
-	private bool funtimerRunning;
+	private bool funtimerRunning = false;
 
 	/// <summary>
 	/// Unassigned private strings start null, not empty, so reading them before assignment yields
@@ -1410,7 +1409,7 @@ public partial class GameManager : MonoBehaviour
 
 	private BigInteger doubleMoneyPerSecond2;
 
-	private bool funtimerDelayRunning;
+	private bool funtimerDelayRunning = false;
 
 	private int tapautoclickertimerthree;
 

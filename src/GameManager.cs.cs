@@ -3,6 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System;
 using System.Numerics;
+using Quaternion = UnityEngine.Quaternion;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {
@@ -138,18 +140,10 @@ public partial class GameManager : MonoBehaviour
 
 
                 // The indicator width runs from 0 to 125 and is scaled by the earned/capacity
-                // ratio. For example, earned 40 and capacity 100 gives 40*125/100 = 50. The
-                // division is integer division, so a result under 1 can only be 0.
+                // ratio. For example, earned 40 and capacity 100 gives 40*125/100 = 50.
                 tempindicatevaluefarm = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse("125"));
                 tempindicatevaluefarm1 = BigInteger.Divide(tempindicatevaluefarm, BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")));
-                if (tempindicatevaluefarm1 < 1)
-                {
-                    farmindicator.transform.localScale = new Vector3(int.Parse(tempindicatevaluefarm1.ToString()), 1, 1);
-                }
-                else
-                {
-                    farmindicator.transform.localScale = new Vector3(1, 1, 1);
-                }
+                farmindicator.transform.localScale = new Vector3(int.Parse(tempindicatevaluefarm1.ToString()), 1, 1);
                 // Once earnings reach capacity, the bar is pinned at full width and the stored
                 // earnings are clamped to capacity. A later collect can then never pay out more
                 // than capacity.
