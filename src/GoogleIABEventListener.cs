@@ -25,7 +25,6 @@ public class GoogleIABEventListener : MonoBehaviour
 
     void queryInventorySucceededEvent(List<GooglePurchase> purchases)
     {
-        Utils.logObject(purchases);
         foreach (GooglePurchase purchase in purchases)
         {
             if (purchase.productId.Contains("unlockallaccessoriesoiltycoon"))
