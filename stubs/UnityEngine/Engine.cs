@@ -88,6 +88,8 @@ namespace UnityEngine
                 mb.started = true;
                 Send(mb, "Start");
             }
+            // As on a device, a launched app is told it runs and has the focus.
+            if (frameCount == 1) Pause(false);
             foreach (MonoBehaviour mb in LiveScripts())
             {
                 if (!mb.started || !mb.enabledFlag || mb.destroyed || !mb.go.activeInHierarchy) continue;
