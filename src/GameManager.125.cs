@@ -247,6 +247,22 @@ public partial class GameManager : MonoBehaviour {
 		PlayerPrefs.SetInt ("gamelevel", 1);
 		PlayerPrefs.SetString ("levelindicate", "0");
 
+		// The restart button that promtAtBongPopup enabled names the tier: as in CheatDeathClick,
+		// its bongs are added and its rolled money (finalprestigebongvalueN) is paid, here as the
+		// new starting score.
+		int[] restartButtons = { 0, 1, 4, 10, 16, 19, 22, 25, 31, 34 };
+		int[] restartBongs = { 60, 50, 20, 30, 45, 15, 55, 25, 40, 10 };
+		int[] restartSlots = { 35, 30, 15, 21, 27, 12, 33, 18, 24, 9 };
+		for (int r = 0; r < restartButtons.Length; r++) {
+			if (restartGameActive [restartButtons [r]].activeSelf == true) {
+				PlayerPrefs.SetInt ("restart" + (restartButtons [r] + 1) + "Click", 1);
+				PlayerPrefs.SetInt ("totalbongs", PlayerPrefs.GetInt ("totalbongs") + restartBongs [r]);
+				BongsEarnedLabel.text = restartBongs [r].ToString ();
+				BongsCoinsEarnedLabel.text = Calculations (PlayerPrefs.GetString ("finalprestigebongvalue" + restartSlots [r]));
+				PlayerPrefs.SetString ("gamescore", PlayerPrefs.GetString ("finalprestigebongvalue" + restartSlots [r]));
+			}
+		}
+
 		// Reopens index 1 after the loop above zeroed 1..30. Reversing the order would leave every
 		// entry at 0.
 		PlayerPrefs.SetInt ("maincurrentlevel1", 1);
@@ -402,8 +418,7 @@ public partial class GameManager : MonoBehaviour {
 		earthPropObjects ();
 
 		// A score of up to 6 digits (below 1000000) goes through CalculationBelow, and longer ones
-		// through Calculations. Since gamescore was just written as "0", the first branch is taken
-		// unless earthPropObjects changed it.
+		// through Calculations. gamescore now holds "0" or the tier's paid money.
 		if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 			gameScoreLabel.text = "$ " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 		} else {
