@@ -93,16 +93,18 @@ public static class Host
                 case "click" when w.Length == 2: error = Click(w[1]); break;
                 case "tap" when w.Length == 3: Tap(F(w[1]), F(w[2])); break;
                 case "drag" when w.Length == 5: Drag(F(w[1]), F(w[2]), F(w[3]), F(w[4])); break;
+                case "key" when w.Length == 2 && Enum.TryParse(w[1], true, out KeyCode key): Input.SetKeyDown(key); Engine.Frame(FrameTime); break;
                 case "wait" when w.Length == 2: Engine.Run(F(w[1])); break;
                 case "pause": Engine.Pause(true); break;
                 case "resume": Engine.Pause(false); break;
                 case "quit": Engine.Quit(); goOn = false; break;
-                default: error = "unknown command: " + line.Trim() + " (click NAME | tap X Y | drag X1 Y1 X2 Y2 | wait SECONDS | pause | resume | quit)"; break;
+                default: error = "unknown command: " + line.Trim() + " (click NAME | tap X Y | drag X1 Y1 X2 Y2 | key Escape | wait SECONDS | pause | resume | quit)"; break;
             }
         }
         catch (FormatException) { error = "not a number in: " + line.Trim(); }
         if (error != null) output.WriteLine(error);
         foreach (string change in Changes(before, Snapshot())) output.WriteLine(change);
+        if (goOn && Engine.QuitRequested) Engine.Quit();   // the game called Application.Quit: the engine quits as on a device (OnApplicationQuit, save)
         return goOn && !Engine.QuitRequested;
     }
 
