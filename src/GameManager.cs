@@ -202,6 +202,9 @@ public partial class GameManager : MonoBehaviour
 
 	public UILabel missionmissionLabel;
 
+	/// <summary>
+	/// Receives the "You finished Mission N" text for the mission picked by the completion check.
+	/// </summary>
 	public UILabel missionrewardLabel;
 
 	public UILabel mission1SkipLabel;
@@ -438,6 +441,9 @@ public partial class GameManager : MonoBehaviour
 
 	public GameObject marsautoClickLifeOff;
 
+	/// <summary>
+	/// Reputation Mars world
+	/// </summary>
 	public GameObject marsstorePopUp;
 
 	public GameObject marsbongMenu;
@@ -704,6 +710,10 @@ public partial class GameManager : MonoBehaviour
 
 	public GameObject[] missionSkipBtn;
 
+	/// <summary>
+	/// Every entry is switched off at the start of each completion check. An empty array simply
+	/// skips that step.
+	/// </summary>
 	public GameObject[] missionsRewards;
 
 	public GameObject missionsCompletePopUp;
@@ -1182,6 +1192,10 @@ public partial class GameManager : MonoBehaviour
 
 	private BigInteger tempmynumber53 = new System.Numerics.BigInteger();
 
+	/// <summary>
+	/// These hold the last bird bonus calculation: 54 is the scaled score, 55 the bonus and 56 the
+	/// new score.
+	/// </summary>
 	private BigInteger tempmynumber54;
 
 	private BigInteger tempmynumber55;
@@ -1253,6 +1267,10 @@ public partial class GameManager : MonoBehaviour
 
 	private bool marswaittolevelupdatebool = false;
 
+	/// <summary>
+	/// Flag n means the popup is confirming upgrade n. That maps to key suffix n-1, array index n-1
+	/// and the analytics prefix "prestigemenu_n".
+	/// </summary>
 	private bool bongMenu1Bool;
 
 	private bool bongMenu2Bool;
@@ -1289,6 +1307,10 @@ public partial class GameManager : MonoBehaviour
 
 	public int pegionObjectTimer;
 
+	/// <summary>
+	/// Counts qualifying calls to marspegionObjectFun. It is public, so its starting value can be
+	/// set in the editor.
+	/// </summary>
 	public int marspegionObjectTimer = 0;
 
 	public AudioSource audio;
@@ -1339,6 +1361,10 @@ public partial class GameManager : MonoBehaviour
 
 	public bool[] missionClickBool;
 
+	/// <summary>
+	/// These three flags tell which screen asked for the pending IronSource interstitial. The warp
+	/// path sets only the last one.
+	/// </summary>
 	private bool ISinterStartBool = false;
 
 	private bool ISinterOperBool = false;
@@ -1543,6 +1569,9 @@ public partial class GameManager : MonoBehaviour
 
 	public UI2DSprite warp;
 
+	/// <summary>
+	/// Played only after the Open button is tapped, with its object activated just before.
+	/// </summary>
 	public UI2DSpriteAnimation missionPlayReward;
 
 	public UI2DSpriteAnimation[] animationPlayClick;
@@ -1565,6 +1594,10 @@ public partial class GameManager : MonoBehaviour
 
 	public UISprite[] reputationLock;
 
+	/// <summary>
+	/// The discount loops write indices 0 to 28, so territoriesPrice and OperationsPrice need at
+	/// least 29 entries. The Prestige arrays need at least 7.
+	/// </summary>
 	public UILabel[] territoriesLevel;
 
 	public UILabel[] territoriesPrice;
@@ -1619,6 +1652,9 @@ public partial class GameManager : MonoBehaviour
 
 	public UILabel[] missionLabel;
 
+	/// <summary>
+	/// Indexed 0 to 2 by the one-time price setup, so it must hold at least three labels.
+	/// </summary>
 	public UILabel[] missionPriceLabel;
 
 	public UISprite[] missionStars;
