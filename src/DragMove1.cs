@@ -85,7 +85,7 @@ public class DragMove1 : MonoBehaviour
                     GameManager.instance.NightactivateobjectsUI2D[0].color = new Color(0f, 1f, 0.09f);
                     GameManager.instance.SnowNightactivateobjectsUI2D[0].color = new Color(0f, 1f, 0.09f);
                     // The exit control and every other item's collider are disabled, leaving slot
-                    // 8 as the only item the raycast can hit.
+                    // 0 as the only item the raycast can hit.
                     GameManager.instance.ExitLayout.transform.GetComponentInChildren<BoxCollider>().enabled = false;
                     for (int i = 0; i < 22; i++)
                     {

@@ -85,7 +85,7 @@ public class DragMove10 : MonoBehaviour
                     GameManager.instance.NightactivateobjectsUI2D[9].color = new Color(0f, 1f, 0.09f);
                     GameManager.instance.SnowNightactivateobjectsUI2D[9].color = new Color(0f, 1f, 0.09f);
                     // The exit control and every other item's collider are disabled, leaving slot
-                    // 8 as the only item the raycast can hit.
+                    // 9 as the only item the raycast can hit.
                     GameManager.instance.ExitLayout.transform.GetComponentInChildren<BoxCollider>().enabled = false;
                     for (int i = 0; i < 22; i++)
                     {

@@ -7,8 +7,9 @@ public partial class GameManager : MonoBehaviour
     /// Refreshes the oil well labels from "earnedvalue", "totalcapacity" and "totalhrs". The
     /// capacity label adds 5 % per bongBarValue1 level and the per-hour label 5 % per bongBarValue2
     /// level, as the mars labels do; while any capacity or per-hour tier flag from the spin rewards
-    /// is set, its stored value is added as well, as the territory flags add theirs. With no bonus
-    /// the label shows the bare value.
+    /// is set, its stored value is added as well, as the territory flags add theirs, and 25 more
+    /// while the magic-ball ad's two-hour capacity or per-hour boost runs. With no bonus the label
+    /// shows the bare value.
     /// </summary>
     public void commonlabeloperationvalues()
     {
@@ -17,10 +18,18 @@ public partial class GameManager : MonoBehaviour
         {
             capacitypercent += PlayerPrefs.GetInt("operationCapacityvalue");
         }
+        if (PlayerPrefs.GetInt("magicmoneyoperationcapacitytwohours") == 1)
+        {
+            capacitypercent += 25;
+        }
         int hourpercent = 5 * PlayerPrefs.GetInt("bongBarValue2");
         if (PlayerPrefs.GetInt("operationperhourzero") == 1 || PlayerPrefs.GetInt("operationperhour") == 1 || PlayerPrefs.GetInt("operationperhourone") == 1 || PlayerPrefs.GetInt("operationperhourtwo") == 1 || PlayerPrefs.GetInt("operationperhourthree") == 1)
         {
             hourpercent += PlayerPrefs.GetInt("operationperhourvalue");
+        }
+        if (PlayerPrefs.GetInt("magicmoneyoperationhourtwohours") == 1)
+        {
+            hourpercent += 25;
         }
         farmTotalCapacity.text = "$ " + Calculations(PlayerPrefs.GetString("earnedvalue")) + " / " + Calculations(PlayerPrefs.GetString("totalcapacity")) + (capacitypercent > 0 ? " + " + capacitypercent + " % " : "");
         farmTotalHours.text = "$ " + Calculations(PlayerPrefs.GetString("totalhrs")) + "/Hr" + (hourpercent > 0 ? "\n+ " + hourpercent + " %" : "");

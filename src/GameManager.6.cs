@@ -377,6 +377,7 @@ public partial class GameManager : MonoBehaviour {
         operationBool = false;
         PlayerPrefs.SetInt("didtutorialfinish", 1);
         PlayerPrefs.SetInt("tutorialPopUpClick", 0);
+        PlayerPrefs.SetInt("tutorialHand", 1);
         leaderboardIcon.SetActive(true);
 
     }

@@ -8,9 +8,13 @@ using Prime31;
 /// </summary>
 public class GoogleIABEventListener : MonoBehaviour
 {
-    // Set when the store says the building unlock is owned.
+    /// <summary>
+    /// Set when the store says the building unlock is owned.
+    /// </summary>
     public static bool unlockbuildings;
-    // Set when the store says the ad removal is owned.
+    /// <summary>
+    /// Set when the store says the ad removal is owned.
+    /// </summary>
     public static bool desBanner;
 
     void OnEnable()

@@ -355,4 +355,23 @@ public class AdsStoreTests
         TestGame.Click("OperationsClick");
         Assert.True(gm.adBufferTimer >= 121);
     }
+
+    [Fact]
+    public void TheFifthAndSixthAdsAdd25PercentToTheOilWellLabelsForTwoHours()
+    {
+        GameManager gm = TestGame.NewGamePastIntro();
+        PlayerPrefs.SetInt("magicautoclickonce", 4);          // the next offers are oil well capacity, then per hour
+        TestGame.Click("magicBallVideoClick");
+        TestGame.Wait(0.2f);
+        Assert.EndsWith(" + 25 % ", gm.farmTotalCapacity.text);
+        TestGame.Click("magicBallVideoClick");
+        TestGame.Wait(0.2f);
+        Assert.EndsWith("/Hr\n+ 25 %", gm.farmTotalHours.text);
+
+        // the two hours run out (shifted to their last second)
+        CountDownTimer15.instance.counterValue = 0;
+        CountDownTimer16.instance.counterValue = 0;
+        TestGame.Wait(1.5f);
+        Assert.DoesNotContain("%", gm.farmTotalCapacity.text + gm.farmTotalHours.text);
+    }
 }

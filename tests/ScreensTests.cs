@@ -528,4 +528,13 @@ public class ScreensTests
         Assert.True(gm.languagePopUp.activeSelf);
         Assert.True(gm.tutorial.activeSelf);
     }
+
+    [Fact]
+    public void ASkippedTourDoesNotComeBackWhenTheScorePassesTheHandMark()
+    {
+        GameManager gm = TestGame.NewGamePastIntro();
+        for (int i = 0; i < 20; i++) TestGame.Tap(0, 0);
+        Assert.Equal("15020", PlayerPrefs.GetString("gamescore"));
+        Assert.False(gm.tutorial1.activeSelf);
+    }
 }
