@@ -11,12 +11,13 @@ public static class Host
 {
     public const float FrameTime = 0.1f;
 
-    /// <summary>Starts the game: builds the scene and runs the first frame (Start); writes what
-    /// Start put on screen to output when given.</summary>
+    /// <summary>Starts the game: builds the scene, ends the load (Awake, OnEnable) and runs the first
+    /// frame (Start); writes what the scripts put on screen to output when given.</summary>
     public static GameObject Start(TextWriter output = null)
     {
         GameObject gm = Scene.Build();
         var loaded = Snapshot();
+        Engine.EndLoad();
         Engine.Frame(FrameTime);
         if (output != null) foreach (string change in Changes(loaded, Snapshot())) output.WriteLine(change);
         return gm;

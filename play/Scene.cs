@@ -70,8 +70,9 @@ public static class Scene
     };
     static readonly HashSet<string> Prefabs = new HashSet<string> { "labels0", "labels1", "labels2", "labels3", "marslabels0", "coinFall", "coinFallMars" };
 
-    // What a launch shows hidden: popups, panels, tutorials, the other planet, the other skins' props.
-    static readonly Regex Hidden = new Regex(@"(?i)popup|tutorial|TUT|^(mars)?(Reputation|Territory|Operations|customization|farm|store|fbi|fbiGreen|fbiRed|fbiclaimReward|fbiScene\d|ClaimGift|EditMenu|ExitLayout|leaderboard|bongMenu|bongPrestiage|leadloading|inlinewebView|QuitApplication|ExchangeObject|UpgardeCoinExchange)$|^(marsObject|marsObjectnew|alienShip|alienShipBubble|pegionObject|marspegionObject|iPhoneX\d+Object|(Night|Snow|SnowNight|Nightmars)activateobjectsSingle)$");
+    // What a launch shows hidden: popups, panels, tutorials, the other planet, the other skins' props,
+    // and what the game only ever shows (the autoclicker timer, the white birds, the fbi ad offers, the restart buttons).
+    static readonly Regex Hidden = new Regex(@"(?i)popup|tutorial|TUT|^(mars)?(Reputation|Territory|Operations|customization|farm|store|fbi|fbiGreen|fbiRed|fbiclaimReward|fbiScene\d|ClaimGift|EditMenu|ExitLayout|leaderboard|bongMenu|bongPrestiage|leadloading|inlinewebView|QuitApplication|ExchangeObject|UpgardeCoinExchange|pegionWhite|WatchAdRewardfbiReduced(mars)?)$|^(autoclickertime|restartGameActive|marsObject|marsObjectnew|alienShip|alienShipBubble|pegionObject|marspegionObject|iPhoneX\d+Object|(Night|Snow|SnowNight|Nightmars)activateobjectsSingle)$");
     // Edit-mode props: element i of {skin}{mars}activateobjects(BC|UI2D) and DragMoveObjects.{skin}{mars}activateobjects{i}.
     static readonly Regex Prop = new Regex(@"^(Night|Snow|SnowNight)?(mars)?activateobjects(BC|UI2D)?(\d*)$");
 
@@ -80,7 +81,7 @@ public static class Scene
     static Dictionary<Type, MonoBehaviour> sceneScripts;
     static GameObject prefabRoot;
 
-    /// <summary>Builds the scene between Engine.BeginLoad and EndLoad; returns GameManager's object.</summary>
+    /// <summary>Builds the scene after Engine.BeginLoad (the host calls EndLoad); returns GameManager's object.</summary>
     public static GameObject Build()
     {
         game = typeof(GameManager).Assembly;
@@ -102,7 +103,15 @@ public static class Scene
         var wave = new GameObject("magicwave");
         wave.transform.parent = ((GameObject)Ref(sceneScripts[typeof(GameManager)], "MagicBallPopUp", -1, typeof(GameObject))).transform;
         wave.AddComponent(game.GetType("magicwaveClose"));
-        Engine.EndLoad();
+        // the UI kit's root: the screen's height is 2 world units, the objects' own positions stay in pixels
+        var root = new GameObject("UIRoot");
+        root.transform.localScale = Vector3.one * (2f / Screen.height);
+        foreach (GameObject go in Engine.Objects.Where(go => go.transform.parent == null && go != root))
+        {
+            Vector3 local = go.transform.localPosition;
+            go.transform.parent = root.transform;
+            go.transform.localPosition = local;
+        }
         return sceneScripts[typeof(GameManager)].gameObject;
     }
 
@@ -190,7 +199,7 @@ public static class Scene
         if (field == "pegionObject" || field == "marspegionObject") go.transform.localPosition = new Vector3(720f, 100f, 0f);
         if (field == "alienShip") go.transform.localPosition = new Vector3(-230f, 300f, 0f);
         if (Prefabs.Contains(element)) go.transform.parent = prefabRoot.transform;
-        if (!inArray && Hidden.IsMatch(field)) go.SetActive(false);
+        if ((!inArray || field == "restartGameActive") && Hidden.IsMatch(field)) go.SetActive(false);
     }
 
     static void SetUpProp(GameObject go, string skin, bool mars, int i)

@@ -263,6 +263,18 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void TheBirdCrossesInAFewSecondsAndTheNextComesHalfAMinuteLater()
+    {
+        GameManager gm = Started();
+        TestGame.Wait(28);
+        Assert.True(gm.pegionObject.activeSelf);
+        TestGame.Wait(8);
+        Assert.False(gm.pegionObject.activeSelf);
+        TestGame.Wait(22);
+        Assert.True(gm.pegionObject.activeSelf);
+    }
+
+    [Fact]
     public void TheAutoclickerTapsUntilItsTimerEnds()
     {
         GameManager gm = Started();

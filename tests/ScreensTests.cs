@@ -34,7 +34,7 @@ public class ScreensTests
         if (gm.luckySpinPopup.activeSelf) TestGame.Click("spinObjectTerminatePopupYesClose");
     }
 
-    static Vector3 At(GameObject prop) { return prop.transform.position; }
+    static Vector3 At(GameObject prop) { return GameManager.instance.mycamera.WorldToScreenPoint(prop.transform.position); }
 
     static void Press(Vector3 p) { Input.SetPointer(p, true, true, false); Engine.Frame(0.1f); }
     static void MoveTo(Vector3 p) { Input.SetPointer(p, false, true, false); Engine.Frame(0.1f); }

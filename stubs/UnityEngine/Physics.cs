@@ -1,5 +1,6 @@
 // Engine stand-in: UnityEngine.Physics, Ray, RaycastHit, Collider, BoxCollider and Camera – a plain 2D pick:
-// screen points map one to one to world x,y, and a ray hits the topmost box that holds its x,y.
+// the camera maps screen points (0,0 the middle, in pixels) to world x,y as the UI kit's root scales the UI
+// on a device (the screen's height is 2 world units), and a ray hits the topmost box that holds its x,y.
 namespace UnityEngine
 {
     public struct Ray
@@ -59,8 +60,9 @@ namespace UnityEngine
     public class Camera : Behaviour
     {
         public float aspect { get { return Screen.height == 0 ? 1f : (float)Screen.width / Screen.height; } }
-        public Ray ScreenPointToRay(Vector3 position) { return new Ray(position, Vector3.forward); }
-        public Vector3 ScreenToWorldPoint(Vector3 position) { return position; }
-        public Vector3 WorldToScreenPoint(Vector3 position) { return position; }
+        static float WorldPerPixel { get { return 2f / Screen.height; } }
+        public Ray ScreenPointToRay(Vector3 position) { return new Ray(ScreenToWorldPoint(position), Vector3.forward); }
+        public Vector3 ScreenToWorldPoint(Vector3 position) { return new Vector3(position.x * WorldPerPixel, position.y * WorldPerPixel, position.z); }
+        public Vector3 WorldToScreenPoint(Vector3 position) { return new Vector3(position.x / WorldPerPixel, position.y / WorldPerPixel, position.z); }
     }
 }
