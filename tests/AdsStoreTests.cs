@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Numerics;
 using System.Reflection;
 using Prime31;
@@ -12,6 +14,16 @@ public class AdsStoreTests
     static void SetField(string name, object value)
     {
         typeof(GameManager).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(GameManager.instance, value);
+    }
+
+    // What the ad kits print while a click and the frames after it run: a shown ad prints a line.
+    static string Printed(string click, float wait)
+    {
+        TextWriter console = Console.Out, log = new StringWriter();
+        Console.SetOut(log);
+        try { TestGame.Click(click); TestGame.Wait(wait); }
+        finally { Console.SetOut(console); }
+        return log.ToString();
     }
 
     // ---- 1. watch-ad rewards ----
@@ -98,11 +110,7 @@ public class AdsStoreTests
             TestGame.Wait(0.2f);
             Assert.Equal(0, PlayerPrefs.GetInt("tempCustBtn0"));
         }
-        finally
-        {
-            AdMob.TestRewarded = true;
-            SetField("Customizevideobool", false);   // this scene's handler stays registered; leave no reward pending
-        }
+        finally { AdMob.TestRewarded = true; }
     }
 
     [Fact]
@@ -334,8 +342,7 @@ public class AdsStoreTests
         TestGame.Click("OperationsClose");
 
         gm.adBufferTimer = 121;                                 // past the two-minute buffer
-        TestGame.Click("OperationsClick");
-        Assert.True(gm.adBufferTimer <= 1);
+        Assert.Contains("AdMob shows an interstitial", Printed("OperationsClick", 0));
         TestGame.Click("OperationsClose");
 
         // AdMob not ready: the Audience Network interstitial loads on the next frame and shows
@@ -343,9 +350,7 @@ public class AdsStoreTests
         try
         {
             gm.adBufferTimer = 121;
-            TestGame.Click("OperationsTabClick");
-            TestGame.Wait(0.2f);
-            Assert.True(gm.adBufferTimer <= 1);
+            Assert.Contains("Audience Network shows interstitial", Printed("OperationsTabClick", 0.2f));
         }
         finally { AdMob.TestReady = true; }
         TestGame.Click("OperationsClose");

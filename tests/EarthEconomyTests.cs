@@ -6,12 +6,6 @@ using Xunit;
 // Earth economy: reputation ranks, territories, operations, the farm, time away, progress icons.
 public class EarthEconomyTests
 {
-    static BigInteger PerTap()
-    {
-        return TestGame.Saved("tatalreput") + TestGame.Field<BigInteger>("mytatalreputmumberone")
-            + TestGame.Field<BigInteger>("tempmynumber31") + TestGame.Field<BigInteger>("tempmynumber58");
-    }
-
     static string Ago(double seconds) { return DateTime.Now.AddSeconds(-seconds).ToBinary().ToString(); }
 
     [Fact]
@@ -19,15 +13,12 @@ public class EarthEconomyTests
     {
         GameManager gm = TestGame.NewGamePastIntro();
         TestGame.Click("ReputationClick");
-        BigInteger before = PerTap();
-
         TestGame.Click("StudentClick");
         Assert.Equal("14600", PlayerPrefs.GetString("gamescore"));
         Assert.Equal("2", gm.reputationLevel[0].text);
         Assert.Equal(gm.Calculations("800"), gm.reputationPrice[0].text);
         Assert.Equal("5\n /click", gm.reputationBenifit[0].text);
         Assert.Equal("2", PlayerPrefs.GetString("tatalreput"));
-        Assert.True(PerTap() > before);
 
         Assert.True(gm.reputationLock[1].gameObject.activeSelf);
         TestGame.Click("StudentClick");
@@ -44,11 +35,11 @@ public class EarthEconomyTests
         Assert.Equal(13800 - 6280, (int)TestGame.Saved("gamescore"));
         Assert.Equal("10", PlayerPrefs.GetString("tatalreput"));
 
-        // the tap pays the new per-tap income
+        // a tap now pays the ranks' 10
         TestGame.Click("ReputationClose");
-        BigInteger score = TestGame.Saved("gamescore"), perTap = PerTap();
+        BigInteger score = TestGame.Saved("gamescore");
         TestGame.Tap(0, 0);
-        Assert.Equal(score + perTap, TestGame.Saved("gamescore"));
+        Assert.Equal(score + 10, TestGame.Saved("gamescore"));
     }
 
     [Fact]

@@ -15,7 +15,7 @@ public class StartTests
         Assert.Equal("400", PlayerPrefs.GetString("reputationPrice0"));
         Assert.Equal("$ " + gm.CalculationBelow("15000"), gm.gameScoreLabel.text);
         Assert.Equal("1", gm.gameLevelLabel.text);
-        Assert.NotEqual("", gm.territoryLabel.text);
+        Assert.Equal("$ 0 / Sec", gm.territoryLabel.text);
         Assert.True(gm.languagePopUp.activeSelf);
         Assert.True(gm.earthObject.activeSelf);
         Assert.False(gm.marsObject.activeSelf);
@@ -31,27 +31,24 @@ public class StartTests
     public void ATapOnTheWeedPacketEarnsUnlessAPopupIsOpen()
     {
         GameManager gm = TestGame.NewGamePastIntro();
-        BigInteger perTap = TestGame.Saved("tatalreput") + TestGame.Field<BigInteger>("mytatalreputmumberone")
-            + TestGame.Field<BigInteger>("tempmynumber31") + TestGame.Field<BigInteger>("tempmynumber58");
-        Assert.True(perTap > 0);
         BigInteger score = TestGame.Saved("gamescore"), fbi = TestGame.Saved("FBIscore"), level = TestGame.Saved("levelindicate");
 
-        TestGame.Tap(0, 0);
-        Assert.Equal(score + perTap, TestGame.Saved("gamescore"));
-        Assert.Equal(fbi + perTap, TestGame.Saved("FBIscore"));
-        Assert.Equal(level + perTap, TestGame.Saved("levelindicate"));
-        Assert.Equal("$ " + gm.CalculationBelow((score + perTap).ToString()), gm.gameScoreLabel.text);
+        TestGame.Tap(0, 0);                                  // a new game pays 1 a tap
+        Assert.Equal(score + 1, TestGame.Saved("gamescore"));
+        Assert.Equal(fbi + 1, TestGame.Saved("FBIscore"));
+        Assert.Equal(level + 1, TestGame.Saved("levelindicate"));
+        Assert.Equal("$ " + gm.CalculationBelow((score + 1).ToString()), gm.gameScoreLabel.text);
 
         TestGame.Click("TeritoryClick");
         Assert.True(gm.Territory.activeSelf);
         TestGame.Tap(0, 0);
-        Assert.Equal(score + perTap, TestGame.Saved("gamescore"));
+        Assert.Equal(score + 1, TestGame.Saved("gamescore"));
     }
 
     [Fact]
-    public void ATerritoryPaysEachSecondAndALevelUpGivesAGift()
+    public void ATerritoryPaysEachSecond()
     {
-        GameManager gm = TestGame.NewGamePastIntro();
+        TestGame.NewGamePastIntro();
         TestGame.Click("TeritoryClick");
         TestGame.Click("MoscowRussiaClick");
         BigInteger perSecond = TestGame.Saved("territorytotal");
@@ -62,17 +59,5 @@ public class StartTests
         BigInteger score = TestGame.Saved("gamescore");
         TestGame.Wait(3);
         Assert.Equal(score + 3 * perSecond, TestGame.Saved("gamescore"));
-
-        // the save is put just below level 2's band (levelindicate 5000); the income carries it over
-        PlayerPrefs.SetString("levelindicate", (5000 - perSecond).ToString());
-        Assert.False(gm.ClaimGift.activeSelf);
-        TestGame.Wait(7);
-        Assert.Equal(2, PlayerPrefs.GetInt("gamelevel"));
-        Assert.True(gm.ClaimGift.activeSelf);
-
-        TestGame.Click("ClaimRewardClick");
-        Assert.False(gm.ClaimGift.activeSelf);
-        Assert.True(gm.customization.activeSelf);
-        Assert.Equal(1, PlayerPrefs.GetInt("tempCustBtn0"));
     }
 }

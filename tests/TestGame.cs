@@ -3,7 +3,6 @@
 using System;
 using System.IO;
 using System.Numerics;
-using System.Reflection;
 using UnityEngine;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -57,10 +56,4 @@ public static class TestGame
     public static void Wait(float seconds) { Engine.Run(seconds); }
 
     public static BigInteger Saved(string key) { return BigInteger.Parse(PlayerPrefs.GetString(key)); }
-
-    /// <summary>A GameManager field the inspector doesn't show (tests read the per-tap bonuses).</summary>
-    public static T Field<T>(string name)
-    {
-        return (T)typeof(GameManager).GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(GameManager.instance);
-    }
 }

@@ -58,5 +58,8 @@ namespace Prime31
         {
             if (rewardBasedAdRewardedUserEvent != null) rewardBasedAdRewardedUserEvent(type, amount);
         }
+
+        // A new game starts with no handler of the last one (Engine.Reset).
+        internal static void Reset() { rewardBasedAdRewardedUserEvent = null; }
     }
 }

@@ -100,6 +100,9 @@ namespace Prime31
         {
             if (queryInventorySucceededEvent != null) queryInventorySucceededEvent(purchases);
         }
+
+        // A new game starts with no handler of the last one (Engine.Reset).
+        internal static void Reset() { queryInventorySucceededEvent = null; }
     }
 
     public static class Utils

@@ -37,6 +37,9 @@ namespace Prime31
         {
             if (sessionOpenedEvent != null) sessionOpenedEvent();
         }
+
+        // A new game starts with no handler of the last one and nobody logged in (Engine.Reset).
+        internal static void Reset() { sessionOpenedEvent = null; FacebookCombo.loggedIn = false; }
     }
 
     public class Facebook

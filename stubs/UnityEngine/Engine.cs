@@ -49,6 +49,9 @@ namespace UnityEngine
             Time.deltaTime = 0f;
             Input.Clear();
             QuitRequested = false;
+            // as a new process: the kits keep no handler or state of the last game
+            Prime31.AdMobManager.Reset(); Prime31.GoogleIABManager.Reset(); Prime31.FacebookManager.Reset();
+            I2.Loc.LocalizationManager.CurrentLanguageCode = "en";
         }
 
         public static void BeginLoad() { loading = true; }
