@@ -102,6 +102,7 @@ public static class Scene
         var wave = new GameObject("magicwave");
         wave.transform.parent = ((GameObject)Ref(sceneScripts[typeof(GameManager)], "MagicBallPopUp", -1, typeof(GameObject))).transform;
         wave.AddComponent(game.GetType("magicwaveClose"));
+        new GameObject("AdViewTest").AddComponent<AdViewTest>();   // the ad kit's banner view
         Engine.EndLoad();
         return sceneScripts[typeof(GameManager)].gameObject;
     }

@@ -528,4 +528,20 @@ public class ScreensTests
         Assert.True(gm.languagePopUp.activeSelf);
         Assert.True(gm.tutorial.activeSelf);
     }
+
+    // ---- the kept language ----
+
+    [Fact]
+    public void TheChosenLanguageIsKeptOverARestartAndANewGameStartsInEnglish()
+    {
+        TestGame.NewGamePastIntro();
+        TestGame.Click("germanClick");
+        GameManager gm = TestGame.Restart();
+        TestGame.Click("MagicBallClick");
+        Assert.Equal("Beobachten Sie eine Anzeige zu bekommen\nAuto Clicker für 30 Sekunden", gm.magicballLabel.text);
+
+        gm = TestGame.NewGamePastIntro();   // no save: the language is the kit's default again
+        TestGame.Click("MagicBallClick");
+        Assert.Equal("Watch an Ad to get \nAuto Clicker for 30 seconds", gm.magicballLabel.text);
+    }
 }

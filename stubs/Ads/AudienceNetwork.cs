@@ -1,6 +1,5 @@
 // Stand-in for the Audience Network interstitial (AudienceNetwork.InterstitialAd): no ad network
 // here. Plain: LoadAd reports, on the next frame, that the ad loaded; Show prints it.
-// Test switch (only tests set it): InterstitialAd.TestFailToLoad makes LoadAd report an error.
 // The callbacks are plain System.Action / Action<string> (the game's own delegate types in
 // src/AudienceNetwork are not visible to this library; lambdas assign to either).
 using System;
@@ -10,9 +9,6 @@ namespace AudienceNetwork
 {
     public class InterstitialAd
     {
-        // Test switch: LoadAd fails with an error instead of loading.
-        public static bool TestFailToLoad = false;
-
         public Action InterstitialAdDidLoad;
         public Action<string> InterstitialAdDidFailWithError;
         public Action InterstitialAdWillLogImpression;
@@ -32,18 +28,10 @@ namespace AudienceNetwork
 
         public void LoadAd()
         {
-            bool fail = TestFailToLoad;
             KitDelivery.NextFrame("AudienceNetworkResult", () =>
             {
-                if (fail)
-                {
-                    if (InterstitialAdDidFailWithError != null) InterstitialAdDidFailWithError("No fill");
-                }
-                else
-                {
-                    loaded = true;
-                    if (InterstitialAdDidLoad != null) InterstitialAdDidLoad();
-                }
+                loaded = true;
+                if (InterstitialAdDidLoad != null) InterstitialAdDidLoad();
             });
         }
 

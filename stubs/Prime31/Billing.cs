@@ -9,24 +9,11 @@ namespace Prime31
 {
     public class IAPProduct
     {
-        public string productId;
-        public string title;
-        public string price;
-
-        public override string ToString()
-        {
-            return productId + " " + title + " " + price;
-        }
     }
 
     public class GooglePurchase
     {
         public string productId;
-
-        public override string ToString()
-        {
-            return productId;
-        }
     }
 
     public static class IAP

@@ -45,13 +45,11 @@ namespace UnityEngine
         public void StopCoroutine(string methodName) { Engine.StopCoroutines(this, methodName, null, null); }
         public void StopCoroutine(IEnumerator routine) { Engine.StopCoroutines(this, null, routine, null); }
         public void StopCoroutine(Coroutine routine) { Engine.StopCoroutines(this, null, null, routine); }
-        public void StopAllCoroutines() { Engine.StopCoroutines(this, null, null, null); }
 
         public void Invoke(string methodName, float time) { Engine.AddInvoke(this, methodName, time, -1f); }
         public void InvokeRepeating(string methodName, float time, float repeatRate) { Engine.AddInvoke(this, methodName, time, repeatRate); }
         public void CancelInvoke() { Engine.CancelInvoke(this, null); }
         public void CancelInvoke(string methodName) { Engine.CancelInvoke(this, methodName); }
-        public bool IsInvoking(string methodName) { return Engine.IsInvoking(this, methodName); }
     }
 
     public class Transform : Component

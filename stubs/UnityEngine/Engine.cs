@@ -17,7 +17,6 @@ namespace UnityEngine
         static readonly List<KeyValuePair<Object, double>> destroys = new List<KeyValuePair<Object, double>>();
         static readonly Dictionary<string, MethodInfo> methodCache = new Dictionary<string, MethodInfo>();
         static bool loading;
-        static int serial;
         internal static double now, levelLoadTime;
         internal static int frameCount;
         const double Eps = 1e-4;
@@ -31,7 +30,6 @@ namespace UnityEngine
         public static List<GameObject> Objects { get { return new List<GameObject>(objects); } }
 
         internal static List<GameObject> All { get { return objects; } }
-        internal static int NextSerial() { return ++serial; }
         internal static void Register(GameObject go) { objects.Add(go); }
 
         // ---- host API ----
@@ -370,11 +368,6 @@ namespace UnityEngine
         internal static void CancelInvoke(MonoBehaviour mb, string name)
         {
             invokes.RemoveAll(i => i.owner == (object)mb && (name == null || i.method == name));
-        }
-
-        internal static bool IsInvoking(MonoBehaviour mb, string name)
-        {
-            return invokes.Exists(i => i.owner == (object)mb && i.method == name);
         }
 
         static void RunInvokes()

@@ -8,13 +8,11 @@ namespace UnityEngine
     {
         internal readonly List<Component> components = new List<Component>();
         internal bool activeSelfFlag = true;
-        internal readonly int serial;
         Transform tr;
 
         public GameObject(string name)
         {
             this.name = name;
-            serial = Engine.NextSerial();
             tr = new Transform();
             tr.go = this;
             components.Add(tr);

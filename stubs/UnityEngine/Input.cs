@@ -3,13 +3,12 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+    public enum TouchPhase { Began, Moved, Ended }
 
-    public enum KeyCode { None = 0, Escape = 27 }
+    public enum KeyCode { Escape = 27 }
 
     public struct Touch
     {
-        public Vector2 position { get; set; }
         public TouchPhase phase { get; set; }
     }
 
@@ -21,12 +20,11 @@ namespace UnityEngine
         public static Vector3 mousePosition { get; private set; }
         public static bool GetMouseButtonDown(int button) { return button == 0 && down; }
         public static bool GetMouseButtonUp(int button) { return button == 0 && up; }
-        public static bool GetMouseButton(int button) { return button == 0 && (held || down); }
         public static int touchCount { get { return down || held || up ? 1 : 0; } }
         public static Touch GetTouch(int index)
         {
             if (index != 0 || touchCount == 0) throw new System.ArgumentException("Index out of bounds.");
-            return new Touch { position = new Vector2(mousePosition.x, mousePosition.y), phase = down ? TouchPhase.Began : up ? TouchPhase.Ended : TouchPhase.Moved };
+            return new Touch { phase = down ? TouchPhase.Began : up ? TouchPhase.Ended : TouchPhase.Moved };
         }
         public static bool GetKeyDown(KeyCode key) { return keysDown.Contains(key); }
 

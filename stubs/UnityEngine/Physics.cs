@@ -13,7 +13,6 @@ namespace UnityEngine
     {
         public Collider collider { get; internal set; }
         public Vector3 point { get; internal set; }
-        public Transform transform { get { return collider == null ? null : collider.transform; } }
     }
 
     public class Collider : Component
@@ -23,12 +22,11 @@ namespace UnityEngine
 
     public class BoxCollider : Collider
     {
-        public Vector3 center { get; set; } = Vector3.zero;
         public Vector3 size { get; set; } = Vector3.one;
 
         internal bool Holds(float x, float y)
         {
-            Vector3 c = transform.position + Vector3.Scale(transform.lossyScale, center);
+            Vector3 c = transform.position;
             Vector3 s = Vector3.Scale(transform.lossyScale, size);
             return System.Math.Abs(x - c.x) <= System.Math.Abs(s.x) / 2f && System.Math.Abs(y - c.y) <= System.Math.Abs(s.y) / 2f;
         }

@@ -11,14 +11,11 @@ namespace UnityEngine
         const string BackendHost = "game-backend.example";
         static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
 
-        public string url { get; private set; }
         public bool isDone { get; private set; }
         public string text { get; private set; } = "";
-        public string error { get; private set; }
 
         public WWW(string url)
         {
-            this.url = url;
             string target = url;
             string backend = Environment.GetEnvironmentVariable("GAME_BACKEND");
             if (!string.IsNullOrEmpty(backend))
@@ -28,12 +25,11 @@ namespace UnityEngine
                 using (HttpResponseMessage response = client.GetAsync(target).GetAwaiter().GetResult())
                 {
                     text = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
-                    if (!response.IsSuccessStatusCode) error = (int)response.StatusCode + " " + response.ReasonPhrase;
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                error = e.Message;
+                // the request failed: text stays empty
             }
             isDone = true;
         }
