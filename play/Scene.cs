@@ -94,6 +94,7 @@ public static class Scene
             && !OnField.ContainsKey(t.Name)).OrderBy(t => t == typeof(GameManager) ? 0 : 1).ToList();
         foreach (Type t in types) sceneScripts[t] = (MonoBehaviour)new GameObject(t.Name).AddComponent(t);
         foreach (MonoBehaviour mb in sceneScripts.Values.ToList()) Fill(mb);
+        new GameObject("AdViewTest").AddComponent<AdViewTest>();   // the ad kit's banner view
         foreach (var pair in OnField)
         {
             var go = (GameObject)Ref(sceneScripts[typeof(GameManager)], pair.Value, -1, typeof(GameObject));
@@ -102,7 +103,6 @@ public static class Scene
         var wave = new GameObject("magicwave");
         wave.transform.parent = ((GameObject)Ref(sceneScripts[typeof(GameManager)], "MagicBallPopUp", -1, typeof(GameObject))).transform;
         wave.AddComponent(game.GetType("magicwaveClose"));
-        new GameObject("AdViewTest").AddComponent<AdViewTest>();   // the ad kit's banner view
         Engine.EndLoad();
         return sceneScripts[typeof(GameManager)].gameObject;
     }
