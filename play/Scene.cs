@@ -95,6 +95,7 @@ public static class Scene
             && !OnField.ContainsKey(t.Name)).OrderBy(t => t == typeof(GameManager) ? 0 : 1).ToList();
         foreach (Type t in types) sceneScripts[t] = (MonoBehaviour)new GameObject(t.Name).AddComponent(t);
         foreach (MonoBehaviour mb in sceneScripts.Values.ToList()) Fill(mb);
+        new GameObject("AdViewTest").AddComponent<AdViewTest>();   // the ad kit's banner view
         foreach (var pair in OnField)
         {
             var go = (GameObject)Ref(sceneScripts[typeof(GameManager)], pair.Value, -1, typeof(GameObject));
