@@ -241,7 +241,7 @@ public class ProgressionTests
     }
 
     [Fact]
-    public void TheBirdFliesInAndAClickPaysAShareOfTheScore()
+    public void TheBirdFliesInAClickPaysAShareOfTheScoreAndTheNextComesHalfAMinuteLater()
     {
         GameManager gm = Started();
         TestGame.Wait(20);
@@ -260,15 +260,8 @@ public class ProgressionTests
         NextRoll(0, 100, 2);                                 // even: 2.5%
         TestGame.Click("birdButtonClick");
         Assert.Equal(score + score * 25 / 1000, TestGame.Saved("gamescore"));
-    }
 
-    [Fact]
-    public void TheBirdCrossesInAFewSecondsAndTheNextComesHalfAMinuteLater()
-    {
-        GameManager gm = Started();
-        TestGame.Wait(28);
-        Assert.True(gm.pegionObject.activeSelf);
-        TestGame.Wait(8);
+        TestGame.Wait(8);                                    // it crosses in a few seconds; the next comes half a minute later
         Assert.False(gm.pegionObject.activeSelf);
         TestGame.Wait(22);
         Assert.True(gm.pegionObject.activeSelf);
