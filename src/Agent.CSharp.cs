@@ -608,10 +608,10 @@ public partial class GameManager : MonoBehaviour
 		}
 		if (marsfbiCardvalue == 5)
 		{
-			// Card 5 requires and deducts 4 wildcards.
-			if (PlayerPrefs.GetInt ("marswildcards") >= 4)
+			// Card 5 requires and deducts 3 wildcards, matching its label.
+			if (PlayerPrefs.GetInt ("marswildcards") >= 3)
 			{
-				int tempsamarswildcards = PlayerPrefs.GetInt("marswildcards") - 4;
+				int tempsamarswildcards = PlayerPrefs.GetInt("marswildcards") - 3;
 				PlayerPrefs.SetInt ("marswildcards", tempsamarswildcards);
 				marswildcardLabel.text = "X " + PlayerPrefs.GetInt ("marswildcards");
 				marsfbiGreen.SetActive (true);

@@ -180,6 +180,24 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void AMarsRaidCard5TakesTheThreeWildcardsItsButtonShows()
+    {
+        GameManager gm = Started();
+        PlayerPrefs.SetInt("onetimemarsunlock", 1);
+        PlayerPrefs.SetString("marsgamescore", PlayerPrefs.GetString("marsfbiride1"));
+        PlayerPrefs.SetInt("marswildcards", 3);
+        TestGame.Click("marsClick");
+        TestGame.Wait(2);
+
+        NextRoll(1, 6, 5);
+        TestGame.Click("marsfbicard2click");
+        Assert.Equal("Pay 3 Wildcard", gm.marsgreenLabel.text);
+        TestGame.Click("marsfbicardGreenBtnclick");
+        Assert.Equal(0, PlayerPrefs.GetInt("marswildcards"));
+        Assert.True(gm.marsfbiGreen.activeSelf);
+    }
+
+    [Fact]
     public void APrestigeRestartsTheFarmWithBongsThatBuyPerks()
     {
         GameManager gm = Started();
