@@ -71,7 +71,7 @@ public class DragMoveMars19 : MonoBehaviour
                 {
                     // Dragging only starts once slot 18 is already selected, so the first tap
                     // selects and a later press drags.
-                    if (GameManager.instance.marstempmovableBool[18] == true)
+                    if (GameManager.instance.marstempmovableBool[18] == true && target1.name == "marsmovable19")
                     {
                         isMouseDrag = true;
                         //convert world position to screen position.
