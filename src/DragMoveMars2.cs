@@ -68,7 +68,7 @@ public class DragMoveMars2 : MonoBehaviour
                 {
                     // A drag needs slot 1 already set, so the first tap selects and the next press
                     // drags.
-                    if (GameManager.instance.marstempmovableBool[1] == true)
+                    if (GameManager.instance.marstempmovableBool[1] == true && target1.name == "marsmovable2")
                     {
                         isMouseDrag = true;
                         //convert world position to screen position.

@@ -213,6 +213,29 @@ public class ScreensTests
         Assert.Equal(16, gm.tempmovableLY[0]);
     }
 
+    [Fact]
+    public void APressOnTheWeedPacketWhileAMarsPropIsMovedMovesNeitherOfThem()
+    {
+        Level3Game();
+        PlayerPrefs.SetInt("onetimemarsunlock", 1);
+        PlayerPrefs.SetInt("marscurrentlevel2", 1);
+        GameManager gm = TestGame.Restart();
+        CloseLaunchPopups(gm);
+        TestGame.Click("marsClick");
+        TestGame.Wait(1.5f);
+        GameObject prop = gm.marsactivateobjects[1];
+        Vector3 home = prop.transform.localPosition;
+        TestGame.Click("marsEditClick");
+        TestGame.Tap(At(prop).x, At(prop).y);
+        TestGame.Click("marsEditMenuMoveClick");
+
+        Host.Drag(0f, 0f, 60f, 40f);   // the weed packet, in the middle of the screen
+        TestGame.Click("marsEditMenuOkayClick");
+        Assert.Equal(Vector3.zero, gm.marsweedpacket.transform.localPosition);
+        Assert.Equal(home.x, PlayerPrefs.GetFloat("marsmovableX2"));
+        Assert.Equal(home.y, PlayerPrefs.GetFloat("marsmovableY2"));
+    }
+
     // ---- spin wheel ----
 
     [Fact]
