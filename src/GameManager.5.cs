@@ -238,13 +238,13 @@ public partial class GameManager : MonoBehaviour
             }
 
         }
-        // This branch charges 4 wildcards for card 5 and checks for at least 4 before deducting.
+        // This branch charges 3 wildcards for card 5 and checks for at least 3 before deducting.
         if(fbiCardvalue==5)
         {
-            if (PlayerPrefs.GetInt("wildcards") >= 4)
+            if (PlayerPrefs.GetInt("wildcards") >= 3)
             {
 
-                int TempCoins = PlayerPrefs.GetInt("wildcards") - 4;
+                int TempCoins = PlayerPrefs.GetInt("wildcards") - 3;
                 PlayerPrefs.SetInt("wildcards", TempCoins);
                 wildcardLabel.text = "X " + PlayerPrefs.GetInt("wildcards");
                 fbiGreen.SetActive(true);

@@ -122,7 +122,7 @@ public class ProgressionTests
     {
         GameManager gm = Started();
         PlayerPrefs.SetString("FBIscore", PlayerPrefs.GetString("fbiride1"));
-        PlayerPrefs.SetInt("wildcards", 3);
+        PlayerPrefs.SetInt("wildcards", 2);
         TestGame.Wait(0.5f);
         Assert.True(gm.fbi.activeSelf);
         Assert.True(gm.FBIwaitPopUp.activeSelf);
@@ -137,10 +137,10 @@ public class ProgressionTests
         BigInteger score = TestGame.Saved("gamescore");
         Assert.Equal("Pay Penalty  " + gm.Calculations((score * 40 / 100).ToString()), gm.redLabel.text);
 
-        TestGame.Click("fbicardGreenBtnclick");              // card 5 needs 4 wildcards: to the wildcard screen
+        TestGame.Click("fbicardGreenBtnclick");              // card 5 needs 3 wildcards: to the wildcard screen
         Assert.True(gm.fbiScene3.activeSelf);
         Assert.False(gm.fbiGreen.activeSelf);
-        Assert.Equal(3, PlayerPrefs.GetInt("wildcards"));
+        Assert.Equal(2, PlayerPrefs.GetInt("wildcards"));
         Assert.Equal(score, TestGame.Saved("gamescore"));
 
         TestGame.Click("fbicardgobackclick");
