@@ -10,7 +10,8 @@ public partial class GameManager : MonoBehaviour
 	/// <summary>
 	/// Handles the skip button for the current mission's first task. Only one mission is handled
 	/// per click: the first of missions 1 to 37 whose "task1" flag and "mission" flag are both
-	/// still 0. If a branch matches, the cost is either taken from the score or the store is
+	/// still 0 and, from mission 2 on, whose previous mission is complete.
+	/// If a branch matches, the cost is either taken from the score or the store is
 	/// opened. commonMissions runs after the chain in every case, including when no branch matches.
 	/// </summary>
 	void missions1skipbuttonclick ()
@@ -68,10 +69,10 @@ public partial class GameManager : MonoBehaviour
 				// they were. The same click can succeed later once the score is high enough.
 				storePopUp.SetActive (true);
 			}
-		} else if (PlayerPrefs.GetInt ("completedmission2task1") == 0 && PlayerPrefs.GetInt ("completedmission2") == 0) {
-			// This branch is reached when mission 1's task1 flag or mission 1's own flag is set.
-			// So if mission 1's first task is already done but the mission is not, this click
-			// charges for mission 2's first task.
+		} else if (PlayerPrefs.GetInt ("completedmission2task1") == 0 && PlayerPrefs.GetInt ("completedmission2") == 0 && PlayerPrefs.GetInt ("completedmission1") == 1) {
+			// This branch is reached only once mission 1 is complete. So if mission 1's first
+			// task is already done but the mission is not, no branch matches and nothing is
+			// charged.
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -82,9 +83,8 @@ public partial class GameManager : MonoBehaviour
 				// Mission 2's guard is completed3, that is 3 times (2 minus 1).
 				if (PlayerPrefs.GetInt ("completed3") == 0) {
 					PlayerPrefs.SetInt ("completedmission2task1", 1);
-					// The announcement needs mission 1 to be complete. Without that, for example
-					// when the skip was reached through mission 1's task1 alone, task1 and the
-					// guard are still set but no popup is shown.
+					// The announcement needs mission 1 to be complete. Without that, task1 and
+					// the guard are still set but no popup is shown.
 					if (PlayerPrefs.GetInt ("completedmission2") == 0 && PlayerPrefs.GetInt ("completedmission1") == 1) {
 						missionPopup.SetActive (true);
 						missionPopupLabel.text = "Click 100 times in 2 minutes";
@@ -98,7 +98,7 @@ public partial class GameManager : MonoBehaviour
 				// nothing is saved.
 				storePopUp.SetActive (true);
 			}
-		} else if (PlayerPrefs.GetInt ("completedmission3task1") == 0 && PlayerPrefs.GetInt ("completedmission3") == 0) {
+		} else if (PlayerPrefs.GetInt ("completedmission3task1") == 0 && PlayerPrefs.GetInt ("completedmission3") == 0 && PlayerPrefs.GetInt ("completedmission2") == 1) {
 			// The same "missionrewardtext1" value is compared here for mission 3, not a key named
 			// after the mission.
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
@@ -124,7 +124,7 @@ public partial class GameManager : MonoBehaviour
 			} else {
 				storePopUp.SetActive (true);
 			}
-		} else if (PlayerPrefs.GetInt ("completedmission4task1") == 0 && PlayerPrefs.GetInt ("completedmission4") == 0) {
+		} else if (PlayerPrefs.GetInt ("completedmission4task1") == 0 && PlayerPrefs.GetInt ("completedmission4") == 0 && PlayerPrefs.GetInt ("completedmission3") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -148,7 +148,7 @@ public partial class GameManager : MonoBehaviour
 			} else {
 				storePopUp.SetActive (true);
 			}
-		} else if (PlayerPrefs.GetInt ("completedmission5task1") == 0 && PlayerPrefs.GetInt ("completedmission5") == 0) {
+		} else if (PlayerPrefs.GetInt ("completedmission5task1") == 0 && PlayerPrefs.GetInt ("completedmission5") == 0 && PlayerPrefs.GetInt ("completedmission4") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -171,7 +171,7 @@ public partial class GameManager : MonoBehaviour
 			} else {
 				storePopUp.SetActive (true);
 			}
-		} else if (PlayerPrefs.GetInt ("completedmission6task1") == 0 && PlayerPrefs.GetInt ("completedmission6") == 0) {
+		} else if (PlayerPrefs.GetInt ("completedmission6task1") == 0 && PlayerPrefs.GetInt ("completedmission6") == 0 && PlayerPrefs.GetInt ("completedmission5") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -195,7 +195,7 @@ public partial class GameManager : MonoBehaviour
 			} else {
 				storePopUp.SetActive (true);
 			}
-		} else if (PlayerPrefs.GetInt ("completedmission7task1") == 0 && PlayerPrefs.GetInt ("completedmission7") == 0) {
+		} else if (PlayerPrefs.GetInt ("completedmission7task1") == 0 && PlayerPrefs.GetInt ("completedmission7") == 0 && PlayerPrefs.GetInt ("completedmission6") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -219,7 +219,7 @@ public partial class GameManager : MonoBehaviour
 			} else {
 				storePopUp.SetActive (true);
 			}
-		} else if (PlayerPrefs.GetInt ("completedmission8task1") == 0 && PlayerPrefs.GetInt ("completedmission8") == 0) {
+		} else if (PlayerPrefs.GetInt ("completedmission8task1") == 0 && PlayerPrefs.GetInt ("completedmission8") == 0 && PlayerPrefs.GetInt ("completedmission7") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -243,7 +243,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission9task1") == 0 && PlayerPrefs.GetInt ("completedmission9") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission9task1") == 0 && PlayerPrefs.GetInt ("completedmission9") == 0 && PlayerPrefs.GetInt ("completedmission8") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -268,7 +268,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission10task1") == 0 && PlayerPrefs.GetInt ("completedmission10") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission10task1") == 0 && PlayerPrefs.GetInt ("completedmission10") == 0 && PlayerPrefs.GetInt ("completedmission9") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -292,7 +292,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission11task1") == 0 && PlayerPrefs.GetInt ("completedmission11") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission11task1") == 0 && PlayerPrefs.GetInt ("completedmission11") == 0 && PlayerPrefs.GetInt ("completedmission10") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -317,7 +317,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission12task1") == 0 && PlayerPrefs.GetInt ("completedmission12") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission12task1") == 0 && PlayerPrefs.GetInt ("completedmission12") == 0 && PlayerPrefs.GetInt ("completedmission11") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -341,7 +341,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission13task1") == 0 && PlayerPrefs.GetInt ("completedmission13") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission13task1") == 0 && PlayerPrefs.GetInt ("completedmission13") == 0 && PlayerPrefs.GetInt ("completedmission12") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -366,7 +366,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission14task1") == 0 && PlayerPrefs.GetInt ("completedmission14") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission14task1") == 0 && PlayerPrefs.GetInt ("completedmission14") == 0 && PlayerPrefs.GetInt ("completedmission13") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -390,7 +390,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission15task1") == 0 && PlayerPrefs.GetInt ("completedmission15") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission15task1") == 0 && PlayerPrefs.GetInt ("completedmission15") == 0 && PlayerPrefs.GetInt ("completedmission14") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -414,7 +414,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission16task1") == 0 && PlayerPrefs.GetInt ("completedmission16") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission16task1") == 0 && PlayerPrefs.GetInt ("completedmission16") == 0 && PlayerPrefs.GetInt ("completedmission15") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -438,7 +438,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission17task1") == 0 && PlayerPrefs.GetInt ("completedmission17") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission17task1") == 0 && PlayerPrefs.GetInt ("completedmission17") == 0 && PlayerPrefs.GetInt ("completedmission16") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -463,7 +463,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission18task1") == 0 && PlayerPrefs.GetInt ("completedmission18") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission18task1") == 0 && PlayerPrefs.GetInt ("completedmission18") == 0 && PlayerPrefs.GetInt ("completedmission17") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -487,7 +487,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission19task1") == 0 && PlayerPrefs.GetInt ("completedmission19") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission19task1") == 0 && PlayerPrefs.GetInt ("completedmission19") == 0 && PlayerPrefs.GetInt ("completedmission18") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -511,7 +511,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission20task1") == 0 && PlayerPrefs.GetInt ("completedmission20") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission20task1") == 0 && PlayerPrefs.GetInt ("completedmission20") == 0 && PlayerPrefs.GetInt ("completedmission19") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -536,7 +536,7 @@ public partial class GameManager : MonoBehaviour
 			}
 		}
 
-		else if (PlayerPrefs.GetInt ("completedmission21task1") == 0 && PlayerPrefs.GetInt ("completedmission21") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission21task1") == 0 && PlayerPrefs.GetInt ("completedmission21") == 0 && PlayerPrefs.GetInt ("completedmission20") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -563,7 +563,7 @@ public partial class GameManager : MonoBehaviour
 			}
 
 		}
-		else if (PlayerPrefs.GetInt ("completedmission22task1") == 0 && PlayerPrefs.GetInt ("completedmission22") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission22task1") == 0 && PlayerPrefs.GetInt ("completedmission22") == 0 && PlayerPrefs.GetInt ("completedmission21") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -586,7 +586,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission23task1") == 0 && PlayerPrefs.GetInt ("completedmission23") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission23task1") == 0 && PlayerPrefs.GetInt ("completedmission23") == 0 && PlayerPrefs.GetInt ("completedmission22") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -609,7 +609,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission24task1") == 0 && PlayerPrefs.GetInt ("completedmission24") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission24task1") == 0 && PlayerPrefs.GetInt ("completedmission24") == 0 && PlayerPrefs.GetInt ("completedmission23") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -632,7 +632,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission25task1") == 0 && PlayerPrefs.GetInt ("completedmission25") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission25task1") == 0 && PlayerPrefs.GetInt ("completedmission25") == 0 && PlayerPrefs.GetInt ("completedmission24") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -655,7 +655,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission26task1") == 0 && PlayerPrefs.GetInt ("completedmission26") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission26task1") == 0 && PlayerPrefs.GetInt ("completedmission26") == 0 && PlayerPrefs.GetInt ("completedmission25") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -678,7 +678,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission27task1") == 0 && PlayerPrefs.GetInt ("completedmission27") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission27task1") == 0 && PlayerPrefs.GetInt ("completedmission27") == 0 && PlayerPrefs.GetInt ("completedmission26") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -702,7 +702,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission28task1") == 0 && PlayerPrefs.GetInt ("completedmission28") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission28task1") == 0 && PlayerPrefs.GetInt ("completedmission28") == 0 && PlayerPrefs.GetInt ("completedmission27") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -728,7 +728,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission29task1") == 0 && PlayerPrefs.GetInt ("completedmission29") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission29task1") == 0 && PlayerPrefs.GetInt ("completedmission29") == 0 && PlayerPrefs.GetInt ("completedmission28") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -753,7 +753,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission30task1") == 0 && PlayerPrefs.GetInt ("completedmission30") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission30task1") == 0 && PlayerPrefs.GetInt ("completedmission30") == 0 && PlayerPrefs.GetInt ("completedmission29") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -777,7 +777,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission31task1") == 0 && PlayerPrefs.GetInt ("completedmission31") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission31task1") == 0 && PlayerPrefs.GetInt ("completedmission31") == 0 && PlayerPrefs.GetInt ("completedmission30") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -800,7 +800,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission32task1") == 0 && PlayerPrefs.GetInt ("completedmission32") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission32task1") == 0 && PlayerPrefs.GetInt ("completedmission32") == 0 && PlayerPrefs.GetInt ("completedmission31") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -823,7 +823,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission33task1") == 0 && PlayerPrefs.GetInt ("completedmission33") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission33task1") == 0 && PlayerPrefs.GetInt ("completedmission33") == 0 && PlayerPrefs.GetInt ("completedmission32") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -849,7 +849,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission34task1") == 0 && PlayerPrefs.GetInt ("completedmission34") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission34task1") == 0 && PlayerPrefs.GetInt ("completedmission34") == 0 && PlayerPrefs.GetInt ("completedmission33") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -872,7 +872,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission35task1") == 0 && PlayerPrefs.GetInt ("completedmission35") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission35task1") == 0 && PlayerPrefs.GetInt ("completedmission35") == 0 && PlayerPrefs.GetInt ("completedmission34") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -895,7 +895,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission36task1") == 0 && PlayerPrefs.GetInt ("completedmission36") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission36task1") == 0 && PlayerPrefs.GetInt ("completedmission36") == 0 && PlayerPrefs.GetInt ("completedmission35") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
@@ -921,7 +921,7 @@ public partial class GameManager : MonoBehaviour
 				storePopUp.SetActive (true);
 			}
 		}
-		else if (PlayerPrefs.GetInt ("completedmission37task1") == 0 && PlayerPrefs.GetInt ("completedmission37") == 0) {
+		else if (PlayerPrefs.GetInt ("completedmission37task1") == 0 && PlayerPrefs.GetInt ("completedmission37") == 0 && PlayerPrefs.GetInt ("completedmission36") == 1) {
 			if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"))) {
 				mynumber = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("missionrewardtext1"));
 				PlayerPrefs.SetString ("gamescore", mynumber.ToString ());

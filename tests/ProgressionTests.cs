@@ -115,6 +115,12 @@ public class ProgressionTests
         Assert.Equal("7500", PlayerPrefs.GetString("gamescore"));
         Assert.Equal(1, PlayerPrefs.GetInt("completedmission1task1"));
         Assert.False(gm.missionSkipBtn[0].activeSelf);
+
+        PlayerPrefs.SetString("gamescore", "30000");         // a second skip of the done task charges no later mission
+        TestGame.Click("mission1SkipPopupClick");
+        TestGame.Click("mission1SkipPopupYesClick");
+        Assert.Equal("30000", PlayerPrefs.GetString("gamescore"));
+        Assert.Equal(0, PlayerPrefs.GetInt("completedmission2task1"));
     }
 
     [Fact]
