@@ -18,14 +18,13 @@ public partial class GameManager : MonoBehaviour
     }
     public void marsEditMenuFlipClick()
     {
-        // marstempmovableBoolSC is one flag shared by every object, so each selected object flips
-        // it. Consecutive flips alternate the scale between 1 and -1. With several objects
-        // selected, each one sees the flag as the previous object left it.
+        // Each selected object is flipped from its own current x scale, so consecutive flips
+        // alternate its scale between 1 and -1. marstempmovableBoolSC records the last value set.
         for (int i = 0; i < 31; i++)
         {
             if (marstempmovableBool[i])
             {
-                if (!marstempmovableBoolSC)
+                if (marsactivateobjects[i].transform.localScale.x < 0)
                 {
                     marstempmovableSC[i] = 1;
                     // Only the x scale changes. A value of -1 mirrors the sprite horizontally, and
@@ -37,7 +36,7 @@ public partial class GameManager : MonoBehaviour
                     marstempmovableBoolSC = true;
 
                 }
-                else if (marstempmovableBoolSC)
+                else
                 {
                     marstempmovableSC[i] = (-1);
                     marsactivateobjects[i].transform.localScale = new UnityEngine.Vector3((float)marstempmovableSC[i], 1, 1);

@@ -124,6 +124,8 @@ public class ScreensTests
         TestGame.Click("marsEditMenuMoveClick");
         Host.Drag(At(prop).x, At(prop).y, 10f, 20f);
         TestGame.Click("marsEditMenuLayerDownClick");
+        TestGame.Click("marsEditMenuFlipClick");             // one flip mirrors the prop
+        Assert.Equal(-1f, prop.transform.localScale.x);
         TestGame.Click("marsEditMenuOkayClick");
         TestGame.Click("marsDoneEditClick");
         Assert.True(gm.marsmainMenu.activeSelf);
