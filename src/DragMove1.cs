@@ -57,9 +57,8 @@ public class DragMove1 : MonoBehaviour
             // Ignored while the edit menu is open.
             if (target1 != null && (GameManager.instance.EditMenu.activeSelf == false))
             {
-                // Dragging needs slot 0 to be selected by an earlier tap. Any hit object is then
-                // moved, not only "movable1".
-                if (GameManager.instance.tempmovableBool[0])
+                // Dragging needs slot 0 to be selected by an earlier tap.
+                if (GameManager.instance.tempmovableBool[0] && target1.name == "movable1")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
