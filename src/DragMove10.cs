@@ -57,9 +57,8 @@ public class DragMove10 : MonoBehaviour
             // Ignored while the edit menu is open.
             if (target1 != null && (GameManager.instance.EditMenu.activeSelf == false))
             {
-                // Dragging needs slot 9 to be selected by an earlier tap. Any hit object is then
-                // moved, not only "movable10".
-                if (GameManager.instance.tempmovableBool[9])
+                // Dragging needs slot 9 to be selected by an earlier tap.
+                if (GameManager.instance.tempmovableBool[9] && target1.name == "movable10")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
