@@ -60,7 +60,7 @@ public class DragMove11 : MonoBehaviour {
     // Update is called once per frame
     void Update () {
         // A press anywhere re-targets, so target1 may be a different object than this decoration;
-        // the drag below moves whatever was hit.
+        // the drag below starts only when this decoration was hit.
         if (Input.GetMouseButtonDown(0))
         {
             RaycastHit hitInfo;
@@ -73,7 +73,7 @@ public class DragMove11 : MonoBehaviour {
                 {
                     // Dragging needs slot 10 to be selected already, so the first tap only selects
                     // and a later press drags.
-                    if (GameManager.instance.tempmovableBool[10])
+                    if (GameManager.instance.tempmovableBool[10] && target1.name == "movable11")
                     {
                         isMouseDrag = true;
                         //converting world position to screen position.
