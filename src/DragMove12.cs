@@ -62,7 +62,7 @@ public class DragMove12 : MonoBehaviour {
                 {
                     // A press drags only an item already selected at slot 11; the first tap just
                     // selects it.
-                    if (GameManager.instance.tempmovableBool[11])
+                    if (GameManager.instance.tempmovableBool[11] && target1.name == "movable12")
                     {
                         isMouseDrag = true;
                         //converting world position to screen position.
