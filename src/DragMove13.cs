@@ -60,7 +60,7 @@ public class DragMove13 : MonoBehaviour {
                 if (!GameManager.instance.EditMenu.activeSelf)
                 {
                     // Only an item already selected at slot 12 can be dragged.
-                    if (GameManager.instance.tempmovableBool[12])
+                    if (GameManager.instance.tempmovableBool[12] && target1.name == "movable13")
                     {
                         isMouseDrag = true;
                         //converting world position to screen position.
