@@ -56,9 +56,9 @@ public class DragMove14 : MonoBehaviour
 			this.target1 = this.ReturnClickedObject(out raycastHit);
 			if (this.target1 != null && !GameManager.instance.EditMenu.activeSelf)
 			{
-				// Dragging starts on any hit whenever slot 13 is already selected, even when the
-				// hit object is not movable14. The offset keeps the grab point under the cursor.
-				if (GameManager.instance.tempmovableBool[13])
+				// Dragging starts on a hit on movable14 whenever slot 13 is already selected. The
+				// offset keeps the grab point under the cursor.
+				if (GameManager.instance.tempmovableBool[13] && this.target1.name == "movable14")
 				{
 					this.isMouseDrag = true;
 					this.screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(this.target1.transform.position);
