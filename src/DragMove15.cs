@@ -53,9 +53,9 @@ public class DragMove15 : MonoBehaviour
 			this.target1 = this.ReturnClickedObject(out raycastHit);
 			if (this.target1 != null && !GameManager.instance.EditMenu.activeSelf)
 			{
-				// Whenever slot 14 is selected, dragging begins on any collider hit. The offset
+				// Whenever slot 14 is selected, dragging begins on a hit on movable15. The offset
 				// keeps the point the user grabbed fixed under the cursor.
-				if (GameManager.instance.tempmovableBool[14])
+				if (GameManager.instance.tempmovableBool[14] && this.target1.name == "movable15")
 				{
 					this.isMouseDrag = true;
 					this.screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(this.target1.transform.position);
