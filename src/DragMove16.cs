@@ -53,9 +53,9 @@ public class DragMove16 : MonoBehaviour
 			this.target1 = this.ReturnClickedObject(out raycastHit);
 			if (this.target1 != null && !GameManager.instance.EditMenu.activeSelf)
 			{
-				// Dragging begins on any collider hit while slot 15 is selected. The offset comes
+				// Dragging begins on a hit on movable16 while slot 15 is selected. The offset comes
 				// from the grab point at its screen depth.
-				if (GameManager.instance.tempmovableBool[15])
+				if (GameManager.instance.tempmovableBool[15] && this.target1.name == "movable16")
 				{
 					this.isMouseDrag = true;
 					this.screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(this.target1.transform.position);
