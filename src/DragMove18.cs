@@ -71,7 +71,7 @@ public class DragMove18 : MonoBehaviour
                     // The flag is read before the selection block below sets it. The click that
                     // selects slot 17 therefore does not start a drag; only a later press, with
                     // the edit menu hidden, does.
-                    if (GameManager.instance.tempmovableBool[17] == true)
+                    if (GameManager.instance.tempmovableBool[17] == true && target1.name == "movable18")
                     {
                         isMouseDrag = true;
                         // The object's screen depth is kept so that ScreenToWorldPoint later maps
