@@ -71,7 +71,7 @@ public class DragMove19 : MonoBehaviour
                     // The flag is read before the selection block below sets it. The click that
                     // selects slot 18 therefore does not start a drag; only a later press, with
                     // the edit menu hidden, does.
-                    if (GameManager.instance.tempmovableBool[18] == true)
+                    if (GameManager.instance.tempmovableBool[18] == true && target1.name == "movable19")
                     {
                         isMouseDrag = true;
                         // The object's screen depth is kept so that ScreenToWorldPoint later maps
