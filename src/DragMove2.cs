@@ -72,7 +72,7 @@ public class DragMove2 : MonoBehaviour
             if (target1 != null && GameManager.instance.EditMenu.activeSelf == false)
             {
                 //Z축 위치용
-                if (GameManager.instance.tempmovableBool[1] == true)
+                if (GameManager.instance.tempmovableBool[1] == true && target1.name == "movable2")
                 {
                     isMouseDrag = true;
                     // Keeps the item's depth from the camera, so the pointer is turned into a
