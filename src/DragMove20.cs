@@ -70,7 +70,7 @@ public class DragMove20 : MonoBehaviour
             if (target1 != null && GameManager.instance.EditMenu.activeSelf == false)
             {
                 //Z축 위치용
-                if (GameManager.instance.tempmovableBool[19] == true)
+                if (GameManager.instance.tempmovableBool[19] == true && target1.name == "movable20")
                 {
                     isMouseDrag = true;
                     // Keeps the item's depth from the camera, so the pointer maps onto the same
