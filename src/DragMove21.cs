@@ -70,7 +70,7 @@ public class DragMove21 : MonoBehaviour
             if (target1 != null && GameManager.instance.EditMenu.activeSelf == false)
             {
                 //Z축 위치용
-                if (GameManager.instance.tempmovableBool[20] == true)
+                if (GameManager.instance.tempmovableBool[20] == true && target1.name == "movable21")
                 {
                     isMouseDrag = true;
                     // Keeps the item's depth from the camera so the drag stays on its plane.
