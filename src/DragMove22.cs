@@ -67,7 +67,7 @@ public class DragMove22 : MonoBehaviour
 			{
 				// The drag starts only when slot 21 is already selected. The first tap selects the
 				// object, and a later press with the menu closed drags it.
-				if (GameManager.instance.tempmovableBool[21])
+				if (GameManager.instance.tempmovableBool[21] && target1.name == "movable22")
 				{
 					isMouseDrag = true;
 					screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
