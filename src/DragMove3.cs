@@ -64,7 +64,7 @@ public class DragMove3 : MonoBehaviour
 			{
 				// Dragging needs slot 2 to be selected already, so the first tap only opens the
 				// editor.
-				if (GameManager.instance.tempmovableBool[2])
+				if (GameManager.instance.tempmovableBool[2] && target1.name == "movable3")
 				{
 					isMouseDrag = true;
 					screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
