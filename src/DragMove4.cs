@@ -63,7 +63,7 @@ public class DragMove4 : MonoBehaviour
 			{
 				// A press starts dragging only once slot 3 is already selected and the menu is
 				// closed.
-				if (GameManager.instance.tempmovableBool[3])
+				if (GameManager.instance.tempmovableBool[3] && target1.name == "movable4")
 				{
 					isMouseDrag = true;
 					screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
