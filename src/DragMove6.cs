@@ -55,7 +55,7 @@ public class DragMove6 : MonoBehaviour
 			{
 				// A drag starts only if slot 5 was already selected, so the first tap selects and
 				// a later press moves it.
-				if(GameManager.instance.tempmovableBool[5])
+				if(GameManager.instance.tempmovableBool[5] && target1.name== "movable6")
 				{
 					isMouseDrag = true;
 					screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
