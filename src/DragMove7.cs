@@ -53,7 +53,7 @@ public class DragMove7 : MonoBehaviour
 			{
 				// Only a slot already selected on an earlier press can be dragged; the selecting
 				// tap itself does not drag.
-				if(GameManager.instance.tempmovableBool[6])
+				if(GameManager.instance.tempmovableBool[6] && target1.name== "movable7")
 				{
 					isMouseDrag = true;
 					screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
