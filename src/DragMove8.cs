@@ -63,9 +63,8 @@ public class DragMove8 : MonoBehaviour
             // new drag can begin until it closes.
             if (target1 != null && (GameManager.instance.EditMenu.activeSelf == false))
             {
-                // The drag starts for whatever object the ray hit, not just "movable8", as long as
-                // slot 7 is the selected one.
-                if (GameManager.instance.tempmovableBool[7])
+                // The drag starts only for "movable8", as long as slot 7 is the selected one.
+                if (GameManager.instance.tempmovableBool[7] && target1.name == "movable8")
                 {
                     isMouseDrag = true;
                     // The camera-space depth of the object is kept so later pointer positions are
