@@ -57,9 +57,8 @@ public class DragMove9 : MonoBehaviour
             // Ignored while the edit menu is open.
             if (target1 != null && (GameManager.instance.EditMenu.activeSelf == false))
             {
-                // Dragging needs slot 8 to be selected by an earlier tap. Any hit object is then
-                // moved, not only "movable9".
-                if (GameManager.instance.tempmovableBool[8])
+                // Dragging needs slot 8 to be selected by an earlier tap.
+                if (GameManager.instance.tempmovableBool[8] && target1.name == "movable9")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
