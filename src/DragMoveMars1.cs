@@ -57,9 +57,8 @@ public class DragMoveMars1 : MonoBehaviour
             // Presses are ignored while the mars edit menu is open.
             if (target1 != null && (GameManager.instance.marsEditMenu.activeSelf == false))
             {
-                // A drag requires slot 0 to be selected already, and then moves whatever object
-                // was hit.
-                if (GameManager.instance.marstempmovableBool[0])
+                // A drag requires slot 0 to be selected already, and "marsmovable1" to be hit.
+                if (GameManager.instance.marstempmovableBool[0] && target1.name == "marsmovable1")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
