@@ -54,14 +54,14 @@ public class DragMoveMars10 : MonoBehaviour
     {
         if (Input.GetMouseButtonDown(0))
         {
-            // Any collider under the cursor is stored, not just this decoration, and that object
-            // is what gets moved while the drag lasts.
+            // Any collider under the cursor is stored, not just this decoration; only this
+            // decoration is moved by a drag.
             target1 = ReturnClickedObject(out RaycastHit hit);
             if (target1 != null && GameManager.instance.marsEditMenu.activeSelf == false)
             {
                 // Dragging starts only if slot 9 is already selected, so the click that selects
                 // the decoration does not move it. A second click starts the drag.
-                if (GameManager.instance.marstempmovableBool[9])
+                if (GameManager.instance.marstempmovableBool[9] && target1.name == "marsmovable10")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
