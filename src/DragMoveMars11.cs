@@ -51,13 +51,13 @@ public class DragMoveMars11 : MonoBehaviour
     {
         if (Input.GetMouseButtonDown(0))
         {
-            // Whatever collider is hit becomes the drag target, even if it is not this decoration.
+            // Whatever collider is hit is stored; only this decoration becomes the drag target.
             target1 = ReturnClickedObject(out RaycastHit hit);
             if (target1 != null && GameManager.instance.marsEditMenu.activeSelf == false)
             {
                 // The drag needs slot 10 already selected, so the selecting click itself does not
                 // move the object.
-                if (GameManager.instance.marstempmovableBool[10])
+                if (GameManager.instance.marstempmovableBool[10] && target1.name == "marsmovable11")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
