@@ -54,13 +54,13 @@ public class DragMoveMars12 : MonoBehaviour
     {
         if (Input.GetMouseButtonDown(0))
         {
-            // The hit object, which may be any collider, becomes what is moved.
+            // The hit object, which may be any collider, is moved only if it is this decoration.
             target1 = ReturnClickedObject(out RaycastHit hit);
             if (target1 != null && GameManager.instance.marsEditMenu.activeSelf == false)
             {
                 // The drag begins only on a click after selection, because the selecting click
                 // sets slot 11 later in this block.
-                if (GameManager.instance.marstempmovableBool[11])
+                if (GameManager.instance.marstempmovableBool[11] && target1.name == "marsmovable12")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
