@@ -64,7 +64,7 @@ public class DragMoveMars13 : MonoBehaviour
 				// Dragging starts only when slot 12 is already selected when the button goes down.
 				// The tap that selects the slot sets the flag further below, so it does not start
 				// a drag itself.
-				if(GameManager.instance.marstempmovableBool[12] == true)
+				if(GameManager.instance.marstempmovableBool[12] == true && target1.name == "marsmovable13")
 				{
 				isMouseDrag = true;
 				screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
