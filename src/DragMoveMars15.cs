@@ -64,7 +64,7 @@ public class DragMoveMars15 : MonoBehaviour
 				// Dragging starts only when slot 14 is already selected when the button goes down.
 				// The tap that selects the slot sets the flag further below, so it does not start
 				// a drag itself.
-				if(GameManager.instance.marstempmovableBool[14] == true)
+				if(GameManager.instance.marstempmovableBool[14] == true && target1.name == "marsmovable15")
 				{
 				isMouseDrag = true;
 				screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
