@@ -61,8 +61,8 @@ public class DragMoveMars16 : MonoBehaviour {
             if (target1 != null && GameManager.instance.marsEditMenu.activeSelf == false)
             {
                 // A drag starts only if slot 15 is already selected, so the first click selects
-                // and a later click drags. Any collider hit starts it, not just this item.
-                if(GameManager.instance.marstempmovableBool[15] == true)
+                // and a later click drags.
+                if(GameManager.instance.marstempmovableBool[15] == true && target1.name == "marsmovable16")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
