@@ -58,8 +58,8 @@ public class DragMoveMars17 : MonoBehaviour {
             if (target1 != null && GameManager.instance.marsEditMenu.activeSelf == false)
             {
                 // Dragging requires slot 16 to already be selected, so the first click selects and
-                // a later click drags. Any hit collider starts it.
-                if(GameManager.instance.marstempmovableBool[16] == true)
+                // a later click drags.
+                if(GameManager.instance.marstempmovableBool[16] == true && target1.name == "marsmovable17")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
