@@ -57,8 +57,8 @@ public class DragMoveMars18 : MonoBehaviour {
             if (target1 != null && GameManager.instance.marsEditMenu.activeSelf == false)
             {
                 // A drag needs slot 17 already selected: the first click selects, a later one
-                // drags. Any hit collider starts it.
-                if(GameManager.instance.marstempmovableBool[17] == true)
+                // drags.
+                if(GameManager.instance.marstempmovableBool[17] == true && target1.name == "marsmovable18")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
