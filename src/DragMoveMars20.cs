@@ -68,7 +68,7 @@ public class DragMoveMars20 : MonoBehaviour
                 {
                     // Dragging requires slot 19 to be selected already, so the first tap only
                     // selects.
-                    if (GameManager.instance.marstempmovableBool[19] == true)
+                    if (GameManager.instance.marstempmovableBool[19] == true && target1.name == "marsmovable20")
                     {
                         isMouseDrag = true;
                         //convert world position to screen position.
