@@ -53,9 +53,8 @@ public class DragMoveMars21 : MonoBehaviour {
             // until the menu closes.
             if (target1 != null && !GameManager.instance.marsEditMenu.activeSelf)
             {
-                // Dragging starts for whatever collider was hit, not only this piece, as long as
-                // slot 20 is already selected.
-                if (GameManager.instance.marstempmovableBool[20])
+                // Dragging starts when this piece was hit, as long as slot 20 is already selected.
+                if (GameManager.instance.marstempmovableBool[20] && target1.name =="marsmovable21")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
