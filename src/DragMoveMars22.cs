@@ -48,9 +48,8 @@ public class DragMoveMars22 : MonoBehaviour {
             target1 = ReturnClickedObject(out hit);
             if (target1 != null && !GameManager.instance.marsEditMenu.activeSelf)
             {
-                // Any hit object can start a drag once slot 21 is selected; the name check below
-                // only affects selection.
-                if (GameManager.instance.marstempmovableBool[21])
+                // Only this piece can start a drag once slot 21 is selected.
+                if (GameManager.instance.marstempmovableBool[21] && target1.name =="marsmovable22")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
