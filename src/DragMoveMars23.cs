@@ -47,8 +47,8 @@ public class DragMoveMars23 : MonoBehaviour {
             target1 = ReturnClickedObject(out hit);
             if (target1 != null && !GameManager.instance.marsEditMenu.activeSelf)
             {
-                // Starts a drag on any hit object while slot 22 is selected.
-                if (GameManager.instance.marstempmovableBool[22])
+                // Starts a drag on this piece while slot 22 is selected.
+                if (GameManager.instance.marstempmovableBool[22] && target1.name =="marsmovable23")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
