@@ -58,7 +58,7 @@ public class DragMoveMars25 : MonoBehaviour
             {
                 // A drag needs index 24 to be selected already, so a tap selects first and a
                 // second press drags.
-                if (GameManager.instance.marstempmovableBool[24])
+                if (GameManager.instance.marstempmovableBool[24] && target1.name == "marsmovable25")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position); //get distence between camera and player
