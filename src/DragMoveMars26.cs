@@ -57,7 +57,7 @@ public class DragMoveMars26 : MonoBehaviour
             if (target1 != null && GameManager.instance.marsEditMenu.activeSelf == false)
             {
                 // Index 25 must already be selected for a press to start dragging.
-                if (GameManager.instance.marstempmovableBool[25])
+                if (GameManager.instance.marstempmovableBool[25] && target1.name == "marsmovable26")
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position); //get distence between camera and player
