@@ -60,7 +60,7 @@ public class DragMoveMars27 : MonoBehaviour
             {
                 // A drag starts only if slot 26 is already selected. The click that selects the
                 // object does not move it in the same frame.
-                if (GameManager.instance.marstempmovableBool[26])
+                if (GameManager.instance.marstempmovableBool[26] && target1.name == "marsmovable27")
                 {
                     isMouseDrag = true;
                     // The object's depth on screen is kept so the drag stays in a plane parallel
