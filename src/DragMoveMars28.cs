@@ -60,7 +60,7 @@ public class DragMoveMars28 : MonoBehaviour
             {
                 // A drag starts only if slot 27 is already selected. The click that selects the
                 // object does not move it in the same frame.
-                if (GameManager.instance.marstempmovableBool[27])
+                if (GameManager.instance.marstempmovableBool[27] && target1.name == "marsmovable28")
                 {
                     isMouseDrag = true;
                     // The object's depth on screen is kept so the drag stays in a plane parallel
