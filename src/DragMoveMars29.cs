@@ -60,7 +60,7 @@ public class DragMoveMars29 : MonoBehaviour
             {
                 // A drag starts only if slot 28 is already selected. The click that selects the
                 // object does not move it in the same frame.
-                if (GameManager.instance.marstempmovableBool[28])
+                if (GameManager.instance.marstempmovableBool[28] && target1.name == "marsmovable29")
                 {
                     isMouseDrag = true;
                     // The object's depth on screen is kept so the drag stays in a plane parallel
