@@ -69,7 +69,7 @@ public class DragMoveMars30 : MonoBehaviour
 			{
 				// This is checked before selection, so the press that selects the item does not
 				// also begin a drag that frame.
-				if(GameManager.instance.marstempmovableBool [29] ){
+				if(GameManager.instance.marstempmovableBool [29] && target1.name=="marsmovable30" ){
 					
 					isMouseDrag = true;
 					
