@@ -68,7 +68,7 @@ public class DragMoveMars31 : MonoBehaviour
 			{
 				// This runs before selection, so the press that selects the item does not start a
 				// drag on the same frame.
-				if(GameManager.instance.marstempmovableBool [30] ){
+				if(GameManager.instance.marstempmovableBool [30] && target1.name=="marsmovable31" ){
 					
 					isMouseDrag = true;
 					
