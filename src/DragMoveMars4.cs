@@ -49,7 +49,7 @@ public class DragMoveMars4 : MonoBehaviour
                 // The offset keeps the grab point under the cursor. Example: item at world x 2,
                 // cursor maps to x 1.5, offset 0.5, so moving the cursor to x 3 puts the item at
                 // 3.5.
-                if (GameManager.instance.marstempmovableBool[3])
+                if (GameManager.instance.marstempmovableBool[3] && this.target1.name == "marsmovable4")
                 {
                     this.isMouseDrag = true;
                     this.screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(this.target1.transform.position);
