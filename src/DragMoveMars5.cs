@@ -46,7 +46,7 @@ public class DragMoveMars5 : MonoBehaviour
             {
                 // The offset keeps the grab point under the cursor. Example: item at y 1, cursor
                 // maps to y 0.8, offset 0.2.
-                if (GameManager.instance.marstempmovableBool[4])
+                if (GameManager.instance.marstempmovableBool[4] && this.target1.name == "marsmovable5")
                 {
                     this.isMouseDrag = true;
                     this.screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(this.target1.transform.position);
