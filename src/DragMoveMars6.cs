@@ -46,7 +46,7 @@ public class DragMoveMars6 : MonoBehaviour
             {
                 // The screen depth is kept from the press so the item stays at the same camera
                 // distance for the whole drag.
-                if (GameManager.instance.marstempmovableBool[5])
+                if (GameManager.instance.marstempmovableBool[5] && this.target1.name == "marsmovable6")
                 {
                     this.isMouseDrag = true;
                     this.screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(this.target1.transform.position);
