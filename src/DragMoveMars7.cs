@@ -67,9 +67,8 @@ public class DragMoveMars7 : MonoBehaviour
                 if (!GameManager.instance.marsEditMenu.activeSelf)
                 {
 
-                    // The drag starts for any hit object, not just this piece, as long as slot 6
-                    // is already selected.
-                    if (GameManager.instance.marstempmovableBool[6] == true)
+                    // The drag starts for this piece, as long as slot 6 is already selected.
+                    if (GameManager.instance.marstempmovableBool[6] == true && target1.name == "marsmovable7")
                     {
                         isMouseDrag = true;
 
