@@ -66,8 +66,8 @@ public class DragMoveMars8 : MonoBehaviour
                 if (!GameManager.instance.marsEditMenu.activeSelf)
                 {
 
-                    // Any hit object starts a drag while slot 7 is selected, not only this piece.
-                    if (GameManager.instance.marstempmovableBool[7] == true)
+                    // This piece starts a drag while slot 7 is selected.
+                    if (GameManager.instance.marstempmovableBool[7] == true && target1.name == "marsmovable8")
                     {
                         isMouseDrag = true;
 
