@@ -50,11 +50,11 @@ public partial class GameManager : MonoBehaviour
 
     private void missions2skipbuttonclick()
     {
-        // Only the first mission with neither task 2 nor the whole mission completed is skipped;
-        // later missions are left alone.
+        // Only the first mission with neither task 2 nor the whole mission completed, and with
+        // every earlier mission completed, is skipped; later missions are left alone.
         for (int mission = 1; mission <= missionSkipNextTaskTexts.Length; mission++)
         {
-            if (PlayerPrefs.GetInt("completedmission" + mission + "task2") == 0 && PlayerPrefs.GetInt("completedmission" + mission) == 0)
+            if (PlayerPrefs.GetInt("completedmission" + mission + "task2") == 0 && PlayerPrefs.GetInt("completedmission" + mission) == 0 && previousMissionsCompleted(mission))
             {
                 skipMissionTask2(mission);
                 break;
