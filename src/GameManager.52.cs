@@ -7,10 +7,10 @@ public partial class GameManager : MonoBehaviour {
 	
     /// <summary>
     /// Skip button for task 3 of the current mission. Missions 1 to 37 are tested in order, and
-    /// only the first one whose completedmissionKtask3 and completedmissionK both read 0 is acted
-    /// on. One click charges for at most one mission. Score and price are kept in PlayerPrefs as
-    /// decimal strings because PlayerPrefs holds only int, float and string, and BigInteger amounts
-    /// outgrow the first two.
+    /// only the first one whose completedmissionKtask3 and completedmissionK both read 0 and, from
+    /// mission 2 on, whose previous mission is complete is acted on. One click charges for at most
+    /// one mission. Score and price are kept in PlayerPrefs as decimal strings because PlayerPrefs
+    /// holds only int, float and string, and BigInteger amounts outgrow the first two.
     /// </summary>
     private void missions3skipbuttonclick()
     {
@@ -68,11 +68,11 @@ public partial class GameManager : MonoBehaviour {
                 }
             }
         }
-		else if (PlayerPrefs.GetInt("completedmission2task3") == 0 && PlayerPrefs.GetInt("completedmission2") == 0)
+		else if (PlayerPrefs.GetInt("completedmission2task3") == 0 && PlayerPrefs.GetInt("completedmission2") == 0 && PlayerPrefs.GetInt("completedmission1") == 1)
         {
             {
-                // Mission 2: entered only if mission 1 has its task 3 flag or its mission flag
-                // set, and mission 2 has both at 0.
+                // Mission 2: entered only once mission 1 is complete and mission 2 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -108,11 +108,11 @@ public partial class GameManager : MonoBehaviour {
                 }
             }
         }
-		else if (PlayerPrefs.GetInt("completedmission3task3") == 0 && PlayerPrefs.GetInt("completedmission3") == 0)
+		else if (PlayerPrefs.GetInt("completedmission3task3") == 0 && PlayerPrefs.GetInt("completedmission3") == 0 && PlayerPrefs.GetInt("completedmission2") == 1)
         {
             {
-                // Mission 3: entered only if missions 1 and 2 each have task 3 or the mission
-                // marked, and mission 3 has both at 0.
+                // Mission 3: entered only once mission 2 is complete and mission 3 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -146,11 +146,11 @@ public partial class GameManager : MonoBehaviour {
                 }
             }
         }
-		else if (PlayerPrefs.GetInt("completedmission4task3") == 0 && PlayerPrefs.GetInt("completedmission4") == 0)
+		else if (PlayerPrefs.GetInt("completedmission4task3") == 0 && PlayerPrefs.GetInt("completedmission4") == 0 && PlayerPrefs.GetInt("completedmission3") == 1)
         {
             {
-                // Mission 4: entered only if each of missions 1 to 3 has task 3 or the mission
-                // marked, and mission 4 has both at 0.
+                // Mission 4: entered only once mission 3 is complete and mission 4 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -183,11 +183,11 @@ public partial class GameManager : MonoBehaviour {
                 }
             }
         }
-		else if (PlayerPrefs.GetInt("completedmission5task3") == 0 && PlayerPrefs.GetInt("completedmission5") == 0)
+		else if (PlayerPrefs.GetInt("completedmission5task3") == 0 && PlayerPrefs.GetInt("completedmission5") == 0 && PlayerPrefs.GetInt("completedmission4") == 1)
         {
             {
-                // Mission 5: entered only if each of missions 1 to 4 has task 3 or the mission
-                // marked, and mission 5 has both at 0.
+                // Mission 5: entered only once mission 4 is complete and mission 5 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -220,11 +220,11 @@ public partial class GameManager : MonoBehaviour {
                 }
             }
         }
-		else if (PlayerPrefs.GetInt("completedmission6task3") == 0 && PlayerPrefs.GetInt("completedmission6") == 0)
+		else if (PlayerPrefs.GetInt("completedmission6task3") == 0 && PlayerPrefs.GetInt("completedmission6") == 0 && PlayerPrefs.GetInt("completedmission5") == 1)
         {
             {
-                // Mission 6: entered only if each of missions 1 to 5 has task 3 or the mission
-                // marked, and mission 6 has both at 0.
+                // Mission 6: entered only once mission 5 is complete and mission 6 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -257,11 +257,11 @@ public partial class GameManager : MonoBehaviour {
                 }
             }
         }
-		else if (PlayerPrefs.GetInt("completedmission7task3") == 0 && PlayerPrefs.GetInt("completedmission7") == 0)
+		else if (PlayerPrefs.GetInt("completedmission7task3") == 0 && PlayerPrefs.GetInt("completedmission7") == 0 && PlayerPrefs.GetInt("completedmission6") == 1)
         {
             {
-                // Mission 7: entered only if each of missions 1 to 6 has task 3 or the mission
-                // marked, and mission 7 has both at 0.
+                // Mission 7: entered only once mission 6 is complete and mission 7 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -294,11 +294,11 @@ public partial class GameManager : MonoBehaviour {
                 }
             }
         }
-		else if (PlayerPrefs.GetInt("completedmission8task3") == 0 && PlayerPrefs.GetInt("completedmission8") == 0)
+		else if (PlayerPrefs.GetInt("completedmission8task3") == 0 && PlayerPrefs.GetInt("completedmission8") == 0 && PlayerPrefs.GetInt("completedmission7") == 1)
         {
             {
-                // Mission 8: entered only if each of missions 1 to 7 has task 3 or the mission
-                // marked, and mission 8 has both at 0.
+                // Mission 8: entered only once mission 7 is complete and mission 8 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -331,11 +331,11 @@ public partial class GameManager : MonoBehaviour {
                 }
             }
         }
-		else if (PlayerPrefs.GetInt("completedmission9task3") == 0 && PlayerPrefs.GetInt("completedmission9") == 0)
+		else if (PlayerPrefs.GetInt("completedmission9task3") == 0 && PlayerPrefs.GetInt("completedmission9") == 0 && PlayerPrefs.GetInt("completedmission8") == 1)
         {
             {
-                // Mission 9: entered only if each of missions 1 to 8 has task 3 or the mission
-                // marked, and mission 9 has both at 0.
+                // Mission 9: entered only once mission 8 is complete and mission 9 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -369,11 +369,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission10task3") == 0 && PlayerPrefs.GetInt("completedmission10") == 0)
+        else if (PlayerPrefs.GetInt("completedmission10task3") == 0 && PlayerPrefs.GetInt("completedmission10") == 0 && PlayerPrefs.GetInt("completedmission9") == 1)
         {
             {
-                // Mission 10: entered only if each of missions 1 to 9 has task 3 or the mission
-                // marked, and mission 10 has both at 0.
+                // Mission 10: entered only once mission 9 is complete and mission 10 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -407,11 +407,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission11task3") == 0 && PlayerPrefs.GetInt("completedmission11") == 0)
+        else if (PlayerPrefs.GetInt("completedmission11task3") == 0 && PlayerPrefs.GetInt("completedmission11") == 0 && PlayerPrefs.GetInt("completedmission10") == 1)
         {
             {
-                // Mission 11: entered only if each of missions 1 to 10 has task 3 or the mission
-                // marked, and mission 11 has both at 0.
+                // Mission 11: entered only once mission 10 is complete and mission 11 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -445,11 +445,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission12task3") == 0 && PlayerPrefs.GetInt("completedmission12") == 0)
+        else if (PlayerPrefs.GetInt("completedmission12task3") == 0 && PlayerPrefs.GetInt("completedmission12") == 0 && PlayerPrefs.GetInt("completedmission11") == 1)
         {
             {
-                // Mission 12: entered only if each of missions 1 to 11 has task 3 or the mission
-                // marked, and mission 12 has both at 0.
+                // Mission 12: entered only once mission 11 is complete and mission 12 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -482,11 +482,11 @@ public partial class GameManager : MonoBehaviour {
                 }
             }
         }
-        else if (PlayerPrefs.GetInt("completedmission13task3") == 0 && PlayerPrefs.GetInt("completedmission13") == 0)
+        else if (PlayerPrefs.GetInt("completedmission13task3") == 0 && PlayerPrefs.GetInt("completedmission13") == 0 && PlayerPrefs.GetInt("completedmission12") == 1)
         {
             {
-                // Mission 13: entered only if each of missions 1 to 12 has task 3 or the mission
-                // marked, and mission 13 has both at 0.
+                // Mission 13: entered only once mission 12 is complete and mission 13 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -520,11 +520,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission14task3") == 0 && PlayerPrefs.GetInt("completedmission14") == 0)
+        else if (PlayerPrefs.GetInt("completedmission14task3") == 0 && PlayerPrefs.GetInt("completedmission14") == 0 && PlayerPrefs.GetInt("completedmission13") == 1)
         {
             {
-                // Mission 14: entered only if each of missions 1 to 13 has task 3 or the mission
-                // marked, and mission 14 has both at 0.
+                // Mission 14: entered only once mission 13 is complete and mission 14 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -558,11 +558,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission15task3") == 0 && PlayerPrefs.GetInt("completedmission15") == 0)
+        else if (PlayerPrefs.GetInt("completedmission15task3") == 0 && PlayerPrefs.GetInt("completedmission15") == 0 && PlayerPrefs.GetInt("completedmission14") == 1)
         {
             {
-                // Mission 15: entered only if each of missions 1 to 14 has task 3 or the mission
-                // marked, and mission 15 has both at 0.
+                // Mission 15: entered only once mission 14 is complete and mission 15 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -596,11 +596,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission16task3") == 0 && PlayerPrefs.GetInt("completedmission16") == 0)
+        else if (PlayerPrefs.GetInt("completedmission16task3") == 0 && PlayerPrefs.GetInt("completedmission16") == 0 && PlayerPrefs.GetInt("completedmission15") == 1)
         {
             {
-                // Mission 16: entered only if each of missions 1 to 15 has task 3 or the mission
-                // marked, and mission 16 has both at 0.
+                // Mission 16: entered only once mission 15 is complete and mission 16 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -635,11 +635,11 @@ public partial class GameManager : MonoBehaviour {
         }
 
 
-        else if (PlayerPrefs.GetInt("completedmission17task3") == 0 && PlayerPrefs.GetInt("completedmission17") == 0)
+        else if (PlayerPrefs.GetInt("completedmission17task3") == 0 && PlayerPrefs.GetInt("completedmission17") == 0 && PlayerPrefs.GetInt("completedmission16") == 1)
         {
             {
-                // Mission 17: entered only if each of missions 1 to 16 has task 3 or the mission
-                // marked, and mission 17 has both at 0.
+                // Mission 17: entered only once mission 16 is complete and mission 17 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -672,11 +672,11 @@ public partial class GameManager : MonoBehaviour {
                 }
             }
         }
-		else if (PlayerPrefs.GetInt("completedmission18task3") == 0 && PlayerPrefs.GetInt("completedmission18") == 0)
+		else if (PlayerPrefs.GetInt("completedmission18task3") == 0 && PlayerPrefs.GetInt("completedmission18") == 0 && PlayerPrefs.GetInt("completedmission17") == 1)
         {
             {
-                // Mission 18: entered only if each of missions 1 to 17 has task 3 or the mission
-                // marked, and mission 18 has both at 0.
+                // Mission 18: entered only once mission 17 is complete and mission 18 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -710,11 +710,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission19task3") == 0 && PlayerPrefs.GetInt("completedmission19") == 0)
+        else if (PlayerPrefs.GetInt("completedmission19task3") == 0 && PlayerPrefs.GetInt("completedmission19") == 0 && PlayerPrefs.GetInt("completedmission18") == 1)
         {
             {
-                // Mission 19: entered only if each of missions 1 to 18 has task 3 or the mission
-                // marked, and mission 19 has both at 0.
+                // Mission 19: entered only once mission 18 is complete and mission 19 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -748,11 +748,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission20task3") == 0 && PlayerPrefs.GetInt("completedmission20") == 0)
+        else if (PlayerPrefs.GetInt("completedmission20task3") == 0 && PlayerPrefs.GetInt("completedmission20") == 0 && PlayerPrefs.GetInt("completedmission19") == 1)
         {
             {
-                // Mission 20: entered only if each of missions 1 to 19 has task 3 or the mission
-                // marked, and mission 20 has both at 0.
+                // Mission 20: entered only once mission 19 is complete and mission 20 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -786,11 +786,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission21task3") == 0 && PlayerPrefs.GetInt("completedmission21") == 0)
+        else if (PlayerPrefs.GetInt("completedmission21task3") == 0 && PlayerPrefs.GetInt("completedmission21") == 0 && PlayerPrefs.GetInt("completedmission20") == 1)
         {
             {
-                // Mission 21: entered only if each of missions 1 to 20 has task 3 or the mission
-                // marked, and mission 21 has both at 0.
+                // Mission 21: entered only once mission 20 is complete and mission 21 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -824,11 +824,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission22task3") == 0 && PlayerPrefs.GetInt("completedmission22") == 0)
+        else if (PlayerPrefs.GetInt("completedmission22task3") == 0 && PlayerPrefs.GetInt("completedmission22") == 0 && PlayerPrefs.GetInt("completedmission21") == 1)
         {
             {
-                // Mission 22: entered only if each of missions 1 to 21 has task 3 or the mission
-                // marked, and mission 22 has both at 0.
+                // Mission 22: entered only once mission 21 is complete and mission 22 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -861,11 +861,11 @@ public partial class GameManager : MonoBehaviour {
                 }
             }
         }
-		else if (PlayerPrefs.GetInt("completedmission23task3") == 0 && PlayerPrefs.GetInt("completedmission23") == 0)
+		else if (PlayerPrefs.GetInt("completedmission23task3") == 0 && PlayerPrefs.GetInt("completedmission23") == 0 && PlayerPrefs.GetInt("completedmission22") == 1)
         {
             {
-                // Mission 23: entered only if each of missions 1 to 22 has task 3 or the mission
-                // marked, and mission 23 has both at 0.
+                // Mission 23: entered only once mission 22 is complete and mission 23 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -899,11 +899,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission24task3") == 0 && PlayerPrefs.GetInt("completedmission24") == 0)
+        else if (PlayerPrefs.GetInt("completedmission24task3") == 0 && PlayerPrefs.GetInt("completedmission24") == 0 && PlayerPrefs.GetInt("completedmission23") == 1)
         {
             {
-                // Mission 24: entered only if each of missions 1 to 23 has task 3 or the mission
-                // marked, and mission 24 has both at 0.
+                // Mission 24: entered only once mission 23 is complete and mission 24 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -937,11 +937,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission25task3") == 0 && PlayerPrefs.GetInt("completedmission25") == 0)
+        else if (PlayerPrefs.GetInt("completedmission25task3") == 0 && PlayerPrefs.GetInt("completedmission25") == 0 && PlayerPrefs.GetInt("completedmission24") == 1)
         {
             {
-                // Mission 25: entered only if each of missions 1 to 24 has task 3 or the mission
-                // marked, and mission 25 has both at 0.
+                // Mission 25: entered only once mission 24 is complete and mission 25 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -975,11 +975,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission26task3") == 0 && PlayerPrefs.GetInt("completedmission26") == 0)
+        else if (PlayerPrefs.GetInt("completedmission26task3") == 0 && PlayerPrefs.GetInt("completedmission26") == 0 && PlayerPrefs.GetInt("completedmission25") == 1)
         {
             {
-                // Mission 26: entered only if each of missions 1 to 25 has task 3 or the mission
-                // marked, and mission 26 has both at 0.
+                // Mission 26: entered only once mission 25 is complete and mission 26 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -1013,11 +1013,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission27task3") == 0 && PlayerPrefs.GetInt("completedmission27") == 0)
+        else if (PlayerPrefs.GetInt("completedmission27task3") == 0 && PlayerPrefs.GetInt("completedmission27") == 0 && PlayerPrefs.GetInt("completedmission26") == 1)
         {
             {
-                // Mission 27: entered only if each of missions 1 to 26 has task 3 or the mission
-                // marked, and mission 27 has both at 0.
+                // Mission 27: entered only once mission 26 is complete and mission 27 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -1051,11 +1051,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission28task3") == 0 && PlayerPrefs.GetInt("completedmission28") == 0)
+        else if (PlayerPrefs.GetInt("completedmission28task3") == 0 && PlayerPrefs.GetInt("completedmission28") == 0 && PlayerPrefs.GetInt("completedmission27") == 1)
         {
             {
-                // Mission 28: entered only if each of missions 1 to 27 has task 3 or the mission
-                // marked, and mission 28 has both at 0.
+                // Mission 28: entered only once mission 27 is complete and mission 28 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -1089,11 +1089,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission29task3") == 0 && PlayerPrefs.GetInt("completedmission29") == 0)
+        else if (PlayerPrefs.GetInt("completedmission29task3") == 0 && PlayerPrefs.GetInt("completedmission29") == 0 && PlayerPrefs.GetInt("completedmission28") == 1)
         {
             {
-                // Mission 29: entered only if each of missions 1 to 28 has task 3 or the mission
-                // marked, and mission 29 has both at 0.
+                // Mission 29: entered only once mission 28 is complete and mission 29 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -1127,11 +1127,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission30task3") == 0 && PlayerPrefs.GetInt("completedmission30") == 0)
+        else if (PlayerPrefs.GetInt("completedmission30task3") == 0 && PlayerPrefs.GetInt("completedmission30") == 0 && PlayerPrefs.GetInt("completedmission29") == 1)
         {
             {
-                // Mission 30: entered only if each of missions 1 to 29 has task 3 or the mission
-                // marked, and mission 30 has both at 0.
+                // Mission 30: entered only once mission 29 is complete and mission 30 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -1165,11 +1165,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission31task3") == 0 && PlayerPrefs.GetInt("completedmission31") == 0)
+        else if (PlayerPrefs.GetInt("completedmission31task3") == 0 && PlayerPrefs.GetInt("completedmission31") == 0 && PlayerPrefs.GetInt("completedmission30") == 1)
         {
             {
-                // Mission 31: entered only if each of missions 1 to 30 has task 3 or the mission
-                // marked, and mission 31 has both at 0.
+                // Mission 31: entered only once mission 30 is complete and mission 31 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -1203,11 +1203,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission32task3") == 0 && PlayerPrefs.GetInt("completedmission32") == 0)
+        else if (PlayerPrefs.GetInt("completedmission32task3") == 0 && PlayerPrefs.GetInt("completedmission32") == 0 && PlayerPrefs.GetInt("completedmission31") == 1)
         {
             {
-                // Mission 32: entered only if each of missions 1 to 31 has task 3 or the mission
-                // marked, and mission 32 has both at 0.
+                // Mission 32: entered only once mission 31 is complete and mission 32 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -1241,11 +1241,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission33task3") == 0 && PlayerPrefs.GetInt("completedmission33") == 0)
+        else if (PlayerPrefs.GetInt("completedmission33task3") == 0 && PlayerPrefs.GetInt("completedmission33") == 0 && PlayerPrefs.GetInt("completedmission32") == 1)
         {
             {
-                // Mission 33: entered only if each of missions 1 to 32 has task 3 or the mission
-                // marked, and mission 33 has both at 0.
+                // Mission 33: entered only once mission 32 is complete and mission 33 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -1279,11 +1279,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission34task3") == 0 && PlayerPrefs.GetInt("completedmission34") == 0)
+        else if (PlayerPrefs.GetInt("completedmission34task3") == 0 && PlayerPrefs.GetInt("completedmission34") == 0 && PlayerPrefs.GetInt("completedmission33") == 1)
         {
             {
-                // Mission 34: entered only if each of missions 1 to 33 has task 3 or the mission
-                // marked, and mission 34 has both at 0.
+                // Mission 34: entered only once mission 33 is complete and mission 34 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -1317,11 +1317,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission35task3") == 0 && PlayerPrefs.GetInt("completedmission35") == 0)
+        else if (PlayerPrefs.GetInt("completedmission35task3") == 0 && PlayerPrefs.GetInt("completedmission35") == 0 && PlayerPrefs.GetInt("completedmission34") == 1)
         {
             {
-                // Mission 35: entered only if each of missions 1 to 34 has task 3 or the mission
-                // marked, and mission 35 has both at 0.
+                // Mission 35: entered only once mission 34 is complete and mission 35 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -1355,11 +1355,11 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission36task3") == 0 && PlayerPrefs.GetInt("completedmission36") == 0)
+        else if (PlayerPrefs.GetInt("completedmission36task3") == 0 && PlayerPrefs.GetInt("completedmission36") == 0 && PlayerPrefs.GetInt("completedmission35") == 1)
         {
             {
-                // Mission 36: entered only if each of missions 1 to 35 has task 3 or the mission
-                // marked, and mission 36 has both at 0.
+                // Mission 36: entered only once mission 35 is complete and mission 36 has both
+                // flags at 0.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
@@ -1393,12 +1393,12 @@ public partial class GameManager : MonoBehaviour {
             }
         }
 
-        else if (PlayerPrefs.GetInt("completedmission37task3") == 0 && PlayerPrefs.GetInt("completedmission37") == 0)
+        else if (PlayerPrefs.GetInt("completedmission37task3") == 0 && PlayerPrefs.GetInt("completedmission37") == 0 && PlayerPrefs.GetInt("completedmission36") == 1)
         {
             {
-                // Mission 37 is the last branch. It is entered only if each of missions 1 to 36
-                // has task 3 or the mission marked, and mission 37 has both at 0. Past this branch
-                // no mission is charged and only commonMissions runs.
+                // Mission 37 is the last branch. It is entered only once mission 36 is complete
+                // and mission 37 has both flags at 0. Past this branch no mission is charged and
+                // only commonMissions runs.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3")))
                 {
                     mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("missionrewardtext3"));
