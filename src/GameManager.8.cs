@@ -221,11 +221,10 @@ public partial class GameManager : MonoBehaviour {
         {
             if (tempmovableBool[i])
             {
-                // tempmovableBoolSC is one flag shared by all objects, not one per object, so each
-                // press alternates between scale 1 and -1 from whatever the last flip left. If
-                // several entries in tempmovableBool are true, each one in turn gets the opposite
-                // value of the previous one.
-                if (tempmovableBoolSC == false)
+                // Each selected object is flipped from its own current x scale, so each press
+                // alternates its scale between 1 and -1. tempmovableBoolSC records the last value
+                // set.
+                if (activateobjects[i].transform.localScale.x < 0)
                 {
                     tempmovableSC[i] = 1;
                     activateobjects[i].transform.localScale = new Vector3(tempmovableSC[i], 1f, 1f);
@@ -234,7 +233,7 @@ public partial class GameManager : MonoBehaviour {
                     SnowNightactivateobjects[i].transform.localScale = new Vector3(tempmovableSC[i], 1f, 1f);
                     tempmovableBoolSC = true;
                 }
-                else if (tempmovableBoolSC == true)
+                else
                 {
                     tempmovableSC[i] = -1;
                     activateobjects[i].transform.localScale = new Vector3(tempmovableSC[i], 1f, 1f);

@@ -81,7 +81,6 @@ public class ScreensTests
         Assert.Equal(new Vector3(-100f, 100f, 0f), prop.transform.localPosition);
         Assert.Equal(Green, gm.activateobjectsUI2D[0].color);
         TestGame.Click("EditMenuFlipClick");
-        TestGame.Click("EditMenuFlipClick");
         Assert.Equal(-1f, prop.transform.localScale.x);
         TestGame.Click("EditMenuLayerUpClick");
         Assert.Equal("Layer : " + (layer + 1), gm.editMenuLayerLabel.text);
