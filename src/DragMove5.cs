@@ -54,7 +54,7 @@ public class DragMove5 : MonoBehaviour
 			{
 				// Dragging starts only if slot 4 was already selected before this press, so the
 				// first tap selects and a later press drags.
-				if(GameManager.instance.tempmovableBool[4])
+				if(GameManager.instance.tempmovableBool[4] && target1.name== "movable5")
 				{
 					isMouseDrag = true;
 					screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
