@@ -63,7 +63,7 @@ public class DragMoveMars24 : MonoBehaviour
             {
                 // A drag only starts when index 23 is already selected, so the first tap selects
                 // and a later tap drags.
-                if (GameManager.instance.marstempmovableBool[23])
+                if (GameManager.instance.marstempmovableBool[23] && target1.name == "marsmovable24")
                 {
                     isMouseDrag = true;
                     // Keeps the item's screen depth so the drag follows the screen plane it
