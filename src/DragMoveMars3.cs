@@ -77,7 +77,7 @@ public class DragMoveMars3 : MonoBehaviour
 			{
 				// This runs before the selection block below, so the press that selects the item
 				// does not start a drag in the same frame.
-				if(GameManager.instance.marstempmovableBool [2] ){
+				if(GameManager.instance.marstempmovableBool [2] && target1.name=="marsmovable3" ){
 					
 					isMouseDrag = true;
 					
