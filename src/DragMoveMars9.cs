@@ -64,8 +64,8 @@ public class DragMoveMars9 : MonoBehaviour
                 if (!GameManager.instance.marsEditMenu.activeSelf)
                 {
 
-                    // While slot 8 is selected any hit object starts a drag.
-                    if (GameManager.instance.marstempmovableBool[8] == true)
+                    // While slot 8 is selected a hit on this piece starts a drag.
+                    if (GameManager.instance.marstempmovableBool[8] == true && target1.name == "marsmovable9")
                     {
                         isMouseDrag = true;
 
