@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityEngine.Advertisements;
 using Xunit;
 
-// Issue 10: watch-ad rewards, store purchases, restore, skins, special deals, menus and panels.
+// Ads and store: watch-ad rewards, store purchases, restore, skins, special deals, menus and panels.
 public class AdsStoreTests
 {
     // A GameManager field the inspector doesn't show, set as the game's own code would have left it.
@@ -26,7 +26,7 @@ public class AdsStoreTests
         return log.ToString();
     }
 
-    // ---- 1. watch-ad rewards ----
+    // ---- watch-ad rewards ----
 
     [Fact]
     public void AMagicBallAdPaysThroughAdMobAndTheCooldownKeepsTheNextOfferBack()
@@ -139,7 +139,7 @@ public class AdsStoreTests
         Assert.Equal("10075", PlayerPrefs.GetString("gamescore"));
     }
 
-    // ---- 2. store purchases ----
+    // ---- store purchases ----
 
     [Fact]
     public void UnpaidPurchasesCloseTheWaitPopupAndGrantNothing()
@@ -200,7 +200,7 @@ public class AdsStoreTests
         finally { IAP.TestPays = false; IAP.TestOwned.Clear(); }
     }
 
-    // ---- 3. restore and the billing listener ----
+    // ---- restore and the billing listener ----
 
     [Fact]
     public void RestoreGrantsWhatTheStoreReportsOwnedAndNothingUnpaid()
@@ -228,7 +228,7 @@ public class AdsStoreTests
         finally { IAP.TestOwned.Clear(); GoogleIABEventListener.unlockbuildings = false; GoogleIABEventListener.desBanner = false; }
     }
 
-    // ---- 4. skins ----
+    // ---- skins ----
 
     [Fact]
     public void ASkinPreviewGoesBackAndAnEquippedSkinStaysAfterARestart()
@@ -265,7 +265,7 @@ public class AdsStoreTests
         Assert.False(gm.activateobjectsSingle.activeSelf);
     }
 
-    // ---- 5. special deals ----
+    // ---- special deals ----
 
     [Fact]
     public void TheSpecialDealIsOfferedFromTheSecondStartAndItsTimerRuns()
@@ -295,7 +295,7 @@ public class AdsStoreTests
         Assert.False(gm.specialDealPopup.activeSelf);
     }
 
-    // ---- 6. menus and panels ----
+    // ---- menus and panels ----
 
     [Fact]
     public void APanelOpensOnlyWhenNoOtherIsOpenAndTheMenuReopensTheLastOne()
