@@ -1,7 +1,6 @@
 // The game's scene, built in code as the engine's scene loading would: one active object per scene
 // script of the Game assembly, every inspector field filled with an object named after the field.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;

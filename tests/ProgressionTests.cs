@@ -1,6 +1,5 @@
 // Progression: level gifts and bonuses, missions, FBI raids, prestige and perks, the bird, boosts and
 // the autoclicker, played through play's scene.
-using System;
 using System.Linq;
 using System.Numerics;
 using Prime31;

@@ -3,7 +3,6 @@
 // on the next frame AdMobManager.rewardBasedAdRewardedUserEvent(type, amount) is raised.
 // Test switches (only tests set them): AdMob.TestReady, AdMob.TestRewarded.
 using System;
-using UnityEngine;
 
 namespace Prime31
 {
