@@ -9,7 +9,7 @@ using UnityEngine;
 
 public static class Host
 {
-    public const float FrameTime = 0.1f;
+    public const float FrameTime = Engine.DefaultFrameTime;
 
     /// <summary>Starts the game: builds the scene, ends the load (Awake, OnEnable) and runs the first
     /// frame (Start); writes what the scripts put on screen to output when given.</summary>

@@ -36,9 +36,9 @@ public class ScreensTests
 
     static Vector3 At(GameObject prop) { return GameManager.instance.mycamera.WorldToScreenPoint(prop.transform.position); }
 
-    static void Press(Vector3 p) { Input.SetPointer(p, true, true, false); Engine.Frame(0.1f); }
-    static void MoveTo(Vector3 p) { Input.SetPointer(p, false, true, false); Engine.Frame(0.1f); }
-    static void Release(Vector3 p) { Input.SetPointer(p, false, false, true); Engine.Frame(0.1f); Input.Clear(); }
+    static void Press(Vector3 p) { Input.SetPointer(p, true, true, false); Engine.Frame(Host.FrameTime); }
+    static void MoveTo(Vector3 p) { Input.SetPointer(p, false, true, false); Engine.Frame(Host.FrameTime); }
+    static void Release(Vector3 p) { Input.SetPointer(p, false, false, true); Engine.Frame(Host.FrameTime); Input.Clear(); }
 
     static SpinWheel Wheel(GameManager gm) { return gm.luckySpinPopup.GetComponent<SpinWheel>(); }
 
