@@ -50,7 +50,7 @@ public partial class GameManager : MonoBehaviour
     /// </summary>
     public void reputationPlayerperfs()
     {
-        for (int i = 0; i < 29; i++)
+        for (int i = 0; i < reputationClickKeys.Length; i++)
         {
             if (PlayerPrefs.GetString("reputationPrice" + i) != "-")
             {
