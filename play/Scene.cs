@@ -204,7 +204,7 @@ public static class Scene
 
     static void SetUpProp(GameObject go, string skin, bool mars, int i)
     {
-        GameManager gm = (GameManager)sceneScripts[typeof(GameManager)];
+        MonoBehaviour gm = sceneScripts[typeof(GameManager)];
         var root = (GameObject)Ref(gm, skin + (mars ? "mars" : "") + "activateobjectsSingle", -1, typeof(GameObject));
         go.transform.parent = root.transform;
         go.transform.localPosition = mars ? new Vector3(-300f + i * 20f, 250f, 0f) : new Vector3(-294f + i * 28f, 250f, 0f);

@@ -32,7 +32,7 @@ public class EarthEconomyTests
 
         TestGame.Click("JunkieClick");
         Assert.Equal("1", gm.reputationLevel[1].text);
-        Assert.Equal(13800 - 6280, (int)TestGame.Saved("gamescore"));
+        Assert.Equal(13800 - 6280, TestGame.Saved("gamescore"));
         Assert.Equal("10", PlayerPrefs.GetString("tatalreput"));
 
         // a tap now pays the ranks' 10
@@ -49,7 +49,7 @@ public class EarthEconomyTests
         TestGame.Click("TeritoryClick");
         TestGame.Click("SanJoseCostaRicaClick");
         TestGame.Click("SanJoseCostaRicaClick");
-        Assert.Equal(15000 - 400 - 800, (int)TestGame.Saved("gamescore"));
+        Assert.Equal(15000 - 400 - 800, TestGame.Saved("gamescore"));
         Assert.Equal("2", gm.territoriesLevel[1].text);
         Assert.Equal("1600", PlayerPrefs.GetString("territoriesPrice1"));
         Assert.Equal(gm.Calculations("1600"), gm.territoriesPrice[1].text);
@@ -65,7 +65,7 @@ public class EarthEconomyTests
         GameManager gm = TestGame.NewGamePastIntro();
         TestGame.Click("OperationsClick");
         TestGame.Click("CarTrunkBlueberryHazeClick");
-        Assert.Equal(15000 - 400, (int)TestGame.Saved("gamescore"));
+        Assert.Equal(15000 - 400, TestGame.Saved("gamescore"));
         Assert.Equal("660", PlayerPrefs.GetString("totalhrs"));
         Assert.Equal("1", gm.OperationsLevel[0].text);
         Assert.Equal(gm.Calculations("800"), gm.OperationsPrice[0].text);
@@ -232,7 +232,7 @@ public class EarthEconomyTests
         PlayerPrefs.SetString("gamescore", price.ToString());
         TestGame.Click(buy);
         Assert.False(gm.storePopUp.activeSelf);
-        Assert.Equal(0, (int)TestGame.Saved("gamescore"));
+        Assert.Equal(0, TestGame.Saved("gamescore"));
         Assert.Equal(price * 2, TestGame.Saved(priceKey));
         Assert.NotEqual(level, PlayerPrefs.GetString(levelKey));
     }

@@ -53,7 +53,7 @@ public class StartTests
         TestGame.Click("MoscowRussiaClick");
         BigInteger perSecond = TestGame.Saved("territorytotal");
         Assert.True(perSecond > 0);
-        Assert.Equal(15000 - 80, (int)TestGame.Saved("gamescore"));
+        Assert.Equal(15000 - 80, TestGame.Saved("gamescore"));
         TestGame.Click("TeritoryClose");
 
         BigInteger score = TestGame.Saved("gamescore");
