@@ -133,7 +133,7 @@ public class EarthEconomyTests
     [Fact]
     public void TimeAwayCreditsTheFarmWholeMinutesAndRunsTheBoostTimersDown()
     {
-        GameManager gm = TestGame.NewGamePastIntro();
+        TestGame.NewGamePastIntro();
         PlayerPrefs.SetString("totalhrs", "600");      // 10 a minute
         PlayerPrefs.SetString("totalcapacity", "100000");
         // each timer: its script, the saved remainder, the saved time of leaving

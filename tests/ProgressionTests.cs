@@ -22,7 +22,7 @@ public class ProgressionTests
         UnityEngine.Random.InitState(Enumerable.Range(0, 1000).First(s => new System.Random(s).Next(min, max) == value));
     }
 
-    static void ReachLevel2(GameManager gm)
+    static void ReachLevel2()
     {
         PlayerPrefs.SetString("levelindicate", "4999");
         TestGame.Tap(0, 0);
@@ -34,7 +34,7 @@ public class ProgressionTests
     public void ALevelUpPaysItsGiftAndSpinBonusOnce()
     {
         GameManager gm = Started();
-        ReachLevel2(gm);
+        ReachLevel2();
         Assert.Equal("2", gm.gameLevelLabel.text);
         Assert.True(gm.ClaimGift.activeSelf);
         Assert.True(gm.claimGiftsProps[1].activeSelf);
@@ -58,7 +58,7 @@ public class ProgressionTests
     public void MissionOneCompletesOnTapsWaitAndCapacityAndTheClaimPays()
     {
         GameManager gm = Started();
-        ReachLevel2(gm);
+        ReachLevel2();
         TestGame.Click("ClaimRewardClick");
         TestGame.Click("CustomizeClose");
         TestGame.Click("luckySpinPopupCloseClick");
