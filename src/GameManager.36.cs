@@ -110,7 +110,7 @@ public partial class GameManager : MonoBehaviour {
 					// Every slot starts the same shared 30-minute countdown, 1800 seconds, on
 					// CountDownTimer4. A new unlock therefore restarts the timer instead of
 					// running a second one.
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn0", 1);
 
@@ -132,7 +132,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [1].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel3", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn1", 1);
 
@@ -150,7 +150,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [2].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel4", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn2", 1);
 
@@ -168,7 +168,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [3].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel5", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn3", 1);
 
@@ -186,7 +186,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [4].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel6", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn4", 1);
 
@@ -204,7 +204,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [5].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel7", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn5", 1);
 
@@ -222,7 +222,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [6].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel10", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn6", 1);
 
@@ -240,7 +240,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [7].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel11", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn7", 1);
 
@@ -258,7 +258,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [8].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel12", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn8", 1);
 
@@ -276,7 +276,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [9].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel13", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn9", 1);
 
@@ -294,7 +294,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [10].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel14", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn10", 1);
 
@@ -312,7 +312,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [11].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel18", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn11", 1);
 
@@ -330,7 +330,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [12].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel19", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn12", 1);
 
@@ -348,7 +348,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [13].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel20", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn13", 1);
 
@@ -366,7 +366,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [14].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel21", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn14", 1);
 
@@ -384,7 +384,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [15].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel22", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn15", 1);
 
@@ -402,7 +402,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [16].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel26", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn16", 1);
 
@@ -420,7 +420,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [17].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel27", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn17", 1);
 
@@ -438,7 +438,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [18].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel28", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn18", 1);
 
@@ -456,7 +456,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [19].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel29", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn19", 1);
 
@@ -474,7 +474,7 @@ public partial class GameManager : MonoBehaviour {
 					customizePropsShowadLabel [20].gameObject.SetActive (true);
 					PlayerPrefs.SetInt ("customizeShowAdBtn", 0);
 					PlayerPrefs.SetInt ("currentlevel30", 1);
-					CountDownTimer4.instance.counterValue = (int)1800;
+					CountDownTimer4.instance.counterValue = 1800;
 					CountDownTimer4.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("tempCustBtn20", 1);
 
@@ -643,7 +643,7 @@ public partial class GameManager : MonoBehaviour {
 				PlayerPrefs.SetString ("levelindicate", tempindicate.ToString ());
 
 				// Resets the farm countdown and the farmtime pref so a new earning cycle begins.
-				CountDownTimer.instance.counterValue = (int)0;
+				CountDownTimer.instance.counterValue = 0;
 
 				// Stores the current local time as a DateTime.ToBinary value, which keeps the
 				// DateTimeKind, so the farm cycle can be measured from the moment of collection.

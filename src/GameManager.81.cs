@@ -46,7 +46,7 @@ public partial class GameManager : MonoBehaviour
                     // equal to the counter value this branch sets plus zero (level 1 goes with
                     // counter 1).
                     PlayerPrefs.SetString("reputationLevel15", "1");
-                    reputationLevel[(int)15].text = PlayerPrefs.GetString("reputationLevel15");   //reputation level
+                    reputationLevel[15].text = PlayerPrefs.GetString("reputationLevel15");   //reputation level
                     // The saved flag sends this analytics event only the first time level 1 is
                     // bought on this device.
                     if (PlayerPrefs.GetInt("R16.earth.lvl_1") == 0)
@@ -57,7 +57,7 @@ public partial class GameManager : MonoBehaviour
                     // After level 1 the price doubles. Example: 1000 becomes 2000.
                     BigInteger repupricedouble = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")) * 2;
                     PlayerPrefs.SetString("reputationPrice15", repupricedouble.ToString());
-                    reputationPrice[(int)15].text = Calculations(PlayerPrefs.GetString("reputationPrice15"));
+                    reputationPrice[15].text = Calculations(PlayerPrefs.GetString("reputationPrice15"));
                     // The benefit is stored as this literal text and shown with a suffix. It is
                     // replaced, not accumulated, at each level.
                     PlayerPrefs.SetString("reputationBenifit15", "2AA");
@@ -67,11 +67,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 20 % \n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 20 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -79,11 +79,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 15 % \n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 15 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -91,11 +91,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 10 % \n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 10 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -103,11 +103,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 5 % \n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 5 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -115,11 +115,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + "\n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + "\n /click"; //reputation benifit
 
                         }
                     }
@@ -127,11 +127,11 @@ public partial class GameManager : MonoBehaviour
                     // Every one of the 29 highlight boxes is hidden before one is shown, so
                     // exactly one is active afterwards. reputationTransperntBox must hold at least
                     // 29 entries.
-                    for (int i = (int)0; i < 29; i++)
+                    for (int i = 0; i < 29; i++)
                     {
                         reputationTransperntBox[i].gameObject.SetActive(false);
                     }
-                    reputationTransperntBox[(int)15].gameObject.SetActive(true);
+                    reputationTransperntBox[15].gameObject.SetActive(true);
                     // tatalreput is fixed per level (1e15, then 2e15, then 5e15). The field is
                     // refreshed from the pref so both agree before the common refresh calls run.
                     PlayerPrefs.SetString("tatalreput", "1000000000000000");
@@ -165,7 +165,7 @@ public partial class GameManager : MonoBehaviour
                         gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     PlayerPrefs.SetString("reputationLevel15", "2");
-                    reputationLevel[(int)15].text = PlayerPrefs.GetString("reputationLevel15");   //reputation level
+                    reputationLevel[15].text = PlayerPrefs.GetString("reputationLevel15");   //reputation level
                     if (PlayerPrefs.GetInt("R16.earth.lvl_2") == 0)
                     {
                         Analytics.CustomEvent("R16.earth.lvl_2");
@@ -177,18 +177,18 @@ public partial class GameManager : MonoBehaviour
                     BigInteger repupricedouble = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")), BigInteger.Parse("25"));
                     BigInteger repupricedouble1 = BigInteger.Divide(repupricedouble, BigInteger.Parse("10"));
                     PlayerPrefs.SetString("reputationPrice15", repupricedouble1.ToString());
-                    reputationPrice[(int)15].text = Calculations(PlayerPrefs.GetString("reputationPrice15"));
+                    reputationPrice[15].text = Calculations(PlayerPrefs.GetString("reputationPrice15"));
                     // This replaces the level-1 benefit text.
                     PlayerPrefs.SetString("reputationBenifit15", "5AA");
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4)//103-Copper
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 20 % \n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 20 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -196,11 +196,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 15 % \n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 15 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -208,11 +208,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 10 % \n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 10 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -220,11 +220,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 5 % \n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 5 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -232,19 +232,19 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + "\n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + "\n /click"; //reputation benifit
 
                         }
                     }
-                    for (int i = (int)0; i < 29; i++)
+                    for (int i = 0; i < 29; i++)
                     {
                         reputationTransperntBox[i].gameObject.SetActive(false);
                     }
-                    reputationTransperntBox[(int)15].gameObject.SetActive(true);
+                    reputationTransperntBox[15].gameObject.SetActive(true);
                     PlayerPrefs.SetString("tatalreput", "2000000000000000");
                     tatalreput = PlayerPrefs.GetString("tatalreput");
                     PlayerPrefs.SetInt("EliteGrowerClick", 2);//103-skip lvl-2 
@@ -273,7 +273,7 @@ public partial class GameManager : MonoBehaviour
                         gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     PlayerPrefs.SetString("reputationLevel15", "3");
-                    reputationLevel[(int)15].text = PlayerPrefs.GetString("reputationLevel15");   //reputation level
+                    reputationLevel[15].text = PlayerPrefs.GetString("reputationLevel15");   //reputation level
                     if (PlayerPrefs.GetInt("R16.earth.lvl_3") == 0)
                     {
                         Analytics.CustomEvent("R16.earth.lvl_3");
@@ -282,7 +282,7 @@ public partial class GameManager : MonoBehaviour
                     // The price becomes the non-numeric "-". This is only written together with
                     // counter 3 below, so no branch parses it afterwards.
                     PlayerPrefs.SetString("reputationPrice15", "-");
-                    reputationPrice[(int)15].text = PlayerPrefs.GetString("reputationPrice15");
+                    reputationPrice[15].text = PlayerPrefs.GetString("reputationPrice15");
                     PlayerPrefs.SetString("reputationBenifit15", "Completed");
                     // "completed61" makes this mission step run only once, even if this branch is
                     // somehow reached again.
@@ -307,11 +307,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 20 % \n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 20 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -319,11 +319,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 15 % \n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 15 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -331,11 +331,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 10 % \n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 10 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -343,11 +343,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 5 % \n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + " + 5 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -355,20 +355,20 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit15").Contains("Completed"))
                         {
-                            reputationBenifit[(int)15].text = "Completed";
+                            reputationBenifit[15].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)15].text = PlayerPrefs.GetString("reputationBenifit15") + "\n /click"; //reputation benifit
+                            reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15") + "\n /click"; //reputation benifit
 
                         }
                     }
-                    for (int i = (int)0; i < 29; i++)
+                    for (int i = 0; i < 29; i++)
                     {
                         reputationTransperntBox[i].gameObject.SetActive(false);
                     }
                     // At the top level the highlight moves on to tier 16 instead of staying on 15.
-                    reputationTransperntBox[(int)16].gameObject.SetActive(true);
+                    reputationTransperntBox[16].gameObject.SetActive(true);
                     PlayerPrefs.SetString("tatalreput", "5000000000000000");
                     tatalreput = PlayerPrefs.GetString("tatalreput");
                     PlayerPrefs.SetInt("EliteGrowerClick", 3);//103
@@ -393,11 +393,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit16").Contains("Completed"))
                         {
-                            reputationBenifit[(int)16].text = "Completed";
+                            reputationBenifit[16].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)16].text = PlayerPrefs.GetString("reputationBenifit16") + " + 20 % \n /click"; //reputation benifit
+                            reputationBenifit[16].text = PlayerPrefs.GetString("reputationBenifit16") + " + 20 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -405,11 +405,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit16").Contains("Completed"))
                         {
-                            reputationBenifit[(int)16].text = "Completed";
+                            reputationBenifit[16].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)16].text = PlayerPrefs.GetString("reputationBenifit16") + " + 15 % \n /click"; //reputation benifit
+                            reputationBenifit[16].text = PlayerPrefs.GetString("reputationBenifit16") + " + 15 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -417,11 +417,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit16").Contains("Completed"))
                         {
-                            reputationBenifit[(int)16].text = "Completed";
+                            reputationBenifit[16].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)16].text = PlayerPrefs.GetString("reputationBenifit16") + " + 10 % \n /click"; //reputation benifit
+                            reputationBenifit[16].text = PlayerPrefs.GetString("reputationBenifit16") + " + 10 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -429,11 +429,11 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit16").Contains("Completed"))
                         {
-                            reputationBenifit[(int)16].text = "Completed";
+                            reputationBenifit[16].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)16].text = PlayerPrefs.GetString("reputationBenifit16") + " + 5 % \n /click"; //reputation benifit
+                            reputationBenifit[16].text = PlayerPrefs.GetString("reputationBenifit16") + " + 5 % \n /click"; //reputation benifit
 
                         }
                     }
@@ -441,18 +441,18 @@ public partial class GameManager : MonoBehaviour
                     {
                         if (PlayerPrefs.GetString("reputationBenifit16").Contains("Completed"))
                         {
-                            reputationBenifit[(int)16].text = "Completed";
+                            reputationBenifit[16].text = "Completed";
                         }
                         else
                         {
-                            reputationBenifit[(int)16].text = PlayerPrefs.GetString("reputationBenifit16") + "\n /click"; //reputation benifit
+                            reputationBenifit[16].text = PlayerPrefs.GetString("reputationBenifit16") + "\n /click"; //reputation benifit
 
                         }
                     }
                     // The lock overlay is hidden and the benefit label shown, so tier 16 now looks
                     // purchasable.
-                    reputationLock[(int)16].gameObject.SetActive(false);
-                    reputationBenifit[(int)16].gameObject.SetActive(true);
+                    reputationLock[16].gameObject.SetActive(false);
+                    reputationBenifit[16].gameObject.SetActive(true);
                     commonReputation();
                 }
                 else

@@ -98,7 +98,7 @@ public class MarsCountDownTimer : MonoBehaviour
             // drawn full and the notification shown.
             if (BigInteger.Parse(PlayerPrefs.GetString("marsearnedvalue")) >= BigInteger.Parse(PlayerPrefs.GetString("marstotalcapacity")))
             {
-                GameManager.instance.marsfarmindicator.transform.localScale = new Vector3((float)125, 1,1);
+                GameManager.instance.marsfarmindicator.transform.localScale = new Vector3(125, 1,1);
                 PlayerPrefs.SetString("marsearnedvalue", PlayerPrefs.GetString("marstotalcapacity"));
                 GameManager.instance.marsfarmNotification.SetActive(true);
             }
