@@ -222,8 +222,7 @@ public partial class GameManager : MonoBehaviour {
             if (tempmovableBool[i])
             {
                 // Each selected object is flipped from its own current x scale, so each press
-                // alternates its scale between 1 and -1. tempmovableBoolSC records the last value
-                // set.
+                // alternates its scale between 1 and -1.
                 if (activateobjects[i].transform.localScale.x < 0)
                 {
                     tempmovableSC[i] = 1;
@@ -231,7 +230,6 @@ public partial class GameManager : MonoBehaviour {
                     Snowactivateobjects[i].transform.localScale = new Vector3(tempmovableSC[i], 1f, 1f);
                     Nightactivateobjects[i].transform.localScale = new Vector3(tempmovableSC[i], 1f, 1f);
                     SnowNightactivateobjects[i].transform.localScale = new Vector3(tempmovableSC[i], 1f, 1f);
-                    tempmovableBoolSC = true;
                 }
                 else
                 {
@@ -240,7 +238,6 @@ public partial class GameManager : MonoBehaviour {
                     Snowactivateobjects[i].transform.localScale = new Vector3(tempmovableSC[i], 1f, 1f);
                     Nightactivateobjects[i].transform.localScale = new Vector3(tempmovableSC[i], 1f, 1f);
                     SnowNightactivateobjects[i].transform.localScale = new Vector3(tempmovableSC[i], 1f, 1f);
-                    tempmovableBoolSC = false;
                 }
             }
         }

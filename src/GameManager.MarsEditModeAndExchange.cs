@@ -19,7 +19,7 @@ public partial class GameManager : MonoBehaviour
     public void marsEditMenuFlipClick()
     {
         // Each selected object is flipped from its own current x scale, so consecutive flips
-        // alternate its scale between 1 and -1. marstempmovableBoolSC records the last value set.
+        // alternate its scale between 1 and -1.
         for (int i = 0; i < 31; i++)
         {
             if (marstempmovableBool[i])
@@ -33,7 +33,6 @@ public partial class GameManager : MonoBehaviour
                     // The day and night copies are always given the same value so they stay mirror
                     // images of each other.
                     Nightmarsactivateobjects[i].transform.localScale = new UnityEngine.Vector3((float)marstempmovableSC[i], 1, 1);
-                    marstempmovableBoolSC = true;
 
                 }
                 else
@@ -41,7 +40,6 @@ public partial class GameManager : MonoBehaviour
                     marstempmovableSC[i] = (-1);
                     marsactivateobjects[i].transform.localScale = new UnityEngine.Vector3((float)marstempmovableSC[i], 1, 1);
                     Nightmarsactivateobjects[i].transform.localScale = new UnityEngine.Vector3((float)marstempmovableSC[i], 1, 1);
-                    marstempmovableBoolSC = false;
 
                 }
             }

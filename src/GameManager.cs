@@ -1439,10 +1439,6 @@ public partial class GameManager : MonoBehaviour
 
 	private int tapautoclickertimerthree;
 
-	private bool tempmovableBoolSC;
-
-	private bool marstempmovableBoolSC;
-
 	private BigInteger totaltempindicateearthScoreONE;
 
 	private BigInteger totaltempindicateearthScoreTWO;
