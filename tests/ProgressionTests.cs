@@ -22,6 +22,18 @@ public class ProgressionTests
         UnityEngine.Random.InitState(Enumerable.Range(0, 1000).First(s => new System.Random(s).Next(min, max) == value));
     }
 
+    /// <summary>A game on mars at its first raid's score, holding the given wildcards.</summary>
+    static GameManager MarsRaid(int wildcards)
+    {
+        GameManager gm = Started();
+        PlayerPrefs.SetInt("onetimemarsunlock", 1);
+        PlayerPrefs.SetString("marsgamescore", PlayerPrefs.GetString("marsfbiride1"));
+        PlayerPrefs.SetInt("marswildcards", wildcards);
+        TestGame.Click("marsClick");
+        TestGame.Wait(2);
+        return gm;
+    }
+
     static void ReachLevel2()
     {
         PlayerPrefs.SetString("levelindicate", "4999");
@@ -163,12 +175,7 @@ public class ProgressionTests
     [Fact]
     public void AMarsRaidPaidWithWildcardsKeepsTheScore()
     {
-        GameManager gm = Started();
-        PlayerPrefs.SetInt("onetimemarsunlock", 1);
-        PlayerPrefs.SetString("marsgamescore", PlayerPrefs.GetString("marsfbiride1"));
-        PlayerPrefs.SetInt("marswildcards", 6);
-        TestGame.Click("marsClick");
-        TestGame.Wait(2);
+        GameManager gm = MarsRaid(6);
         Assert.True(gm.marsObject.activeSelf);
         Assert.True(gm.marsfbi.activeSelf);
 
@@ -187,12 +194,7 @@ public class ProgressionTests
     [Fact]
     public void AMarsRaidCard5TakesTheThreeWildcardsItsButtonShows()
     {
-        GameManager gm = Started();
-        PlayerPrefs.SetInt("onetimemarsunlock", 1);
-        PlayerPrefs.SetString("marsgamescore", PlayerPrefs.GetString("marsfbiride1"));
-        PlayerPrefs.SetInt("marswildcards", 3);
-        TestGame.Click("marsClick");
-        TestGame.Wait(2);
+        GameManager gm = MarsRaid(3);
 
         NextRoll(1, 6, 5);
         TestGame.Click("marsfbicard2click");
