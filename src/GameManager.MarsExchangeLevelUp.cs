@@ -10,7 +10,7 @@ public partial class GameManager : MonoBehaviour
     {
         // The stored stage decides which upgrade this click buys. 0 buys level 1, 1 buys level 2
         // and 2 buys level 3. Any other value, including 3 after the last level, matches no branch
-        // and only falls through to marsExchangeConvetUPClick.
+        // and only falls through to marsExchangeConvetUPCommonClick.
         if (PlayerPrefs.GetInt("marsExchangeEarthConvertClick") == 0)
         {
             // Both values are parsed as BigInteger because they exceed every built-in integer
@@ -298,7 +298,7 @@ public partial class GameManager : MonoBehaviour
             }
         }
         // This runs on every click, whether the upgrade was bought, refused for lack of money or
-        // skipped because all levels are done.
-        marsExchangeConvetUPClick();
+        // skipped because all levels are done. It refreshes the screen and keeps the trade tier.
+        marsExchangeConvetUPCommonClick();
     }
 }

@@ -217,6 +217,7 @@ public class MarsTests
         Assert.True(gm.ExchangeNoMomeyPopUP.activeSelf);
         Assert.Equal("0", PlayerPrefs.GetString("ExchangeLevel"));
         Assert.Equal("1000", PlayerPrefs.GetString("gamescore"));
+        Assert.Equal("1 MOIN", gm.moinconvertLabel.text);
         TestGame.Click("ExchangeNoMomeyPopUPClose");
         Assert.False(gm.ExchangeNoMomeyPopUP.activeSelf);
 
@@ -227,7 +228,8 @@ public class MarsTests
         Assert.Equal(1, PlayerPrefs.GetInt("marsExchangeEarthConvertClick"));
         Assert.Equal("1", gm.ExchangeLevel.text);
         Assert.Equal("$1AE = M1", gm.ExchangeConvertvalue.text);
-        Assert.Equal("$ 100 AE", gm.coinconvertLabel.text);   // rate 1; each of the two clicks moved a tier up
+        Assert.Equal("1 MOIN", gm.moinconvertLabel.text);
+        Assert.Equal("$ 1 AE", gm.coinconvertLabel.text);   // rate 1; the tier stays where it was
     }
 
     [Fact]
