@@ -426,8 +426,7 @@ public void marsCustomizeVideoClick(){
    
     else 
    	{
-    	// This uses the Earth noAdsPopup, not marsnoAdsPopup as the magic-ball path does.
-    	noAdsPopup.SetActive(true);
+    	marsnoAdsPopup.SetActive(true);
     }
 
     

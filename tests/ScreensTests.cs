@@ -523,6 +523,9 @@ public class ScreensTests
             Assert.True(gm.noAdsPopup.activeSelf);
             TestGame.Click("noAdsPopupClose");
             Assert.False(gm.noAdsPopup.activeSelf);
+
+            TestGame.Click("marsCustomizeVideoClick");
+            Assert.True(gm.marsnoAdsPopup.activeSelf);
         }
         finally { AdMob.TestReady = true; Advertisement.TestReady = true; }
     }
