@@ -131,9 +131,7 @@ public partial class GameManager : MonoBehaviour
 						deal2noauto.SetActive(true);
 						deal21noauto.SetActive(false);
 						deal22noauto.SetActive(true);
-						// This noauto sub deal is placed at y = 170, while the other single sub
-						// deal cases here use -170.
-						deal22noauto.transform.localPosition = new Vector3(0, 170, 0);
+						deal22noauto.transform.localPosition = new Vector3(0, -170, 0);
 						specialDealLabel.text = "Special Deal !";
 					}
 					//Starter Pack And GetAutoclicker in case of ram is less than 1900

@@ -2917,8 +2917,7 @@ public partial class GameManager : MonoBehaviour
                                 deal21noauto.SetActive(false);
                                 deal22noauto.SetActive(true);
 
-                                // This branch uses +170 where its siblings use -170.
-                                deal22noauto.transform.localPosition = new Vector3(0, 170, 0);
+                                deal22noauto.transform.localPosition = new Vector3(0, -170, 0);
                                 specialDealLabel.text = "Special Deal !";
                             }
 

@@ -295,6 +295,26 @@ public class AdsStoreTests
         Assert.False(gm.specialDealPopup.activeSelf);
     }
 
+    [Fact]
+    public void OnALowMemoryDeviceTheLoneBestDealSitsBelowLikeTheOtherLoneDeals()
+    {
+        FieldInfo memory = typeof(SystemInfo).GetField("memory", BindingFlags.Static | BindingFlags.NonPublic);
+        memory.SetValue(null, 1024);                            // MB: the deals without the auto-clicker
+        try
+        {
+            GameManager gm = TestGame.NewGamePastIntro();
+            PlayerPrefs.SetInt("starterpackBrought", 1);
+            PlayerPrefs.SetInt("specialdealoffercloseonce", 2);
+            TestGame.Click("specialDealPopupClick");
+            Assert.Equal(-170f, gm.deal22noauto.transform.localPosition.y);
+
+            PlayerPrefs.SetInt("specialdealoffercloseonce", 1);
+            gm = TestGame.Restart();                            // offered at start
+            Assert.Equal(-170f, gm.deal22noauto.transform.localPosition.y);
+        }
+        finally { memory.SetValue(null, 0); }
+    }
+
     // ---- menus and panels ----
 
     [Fact]
