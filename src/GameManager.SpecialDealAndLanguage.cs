@@ -411,7 +411,6 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetInt("specialdealoffercloseonce", 4);
                 }
                 PlayerPrefs.SetInt("dealOnce", 0);
-                PlayerPrefs.SetInt("specialdealoffercloseonce", 3);
             }
         }
         else if (PlayerPrefs.GetInt("specialdealoffercloseonce") == 3)

@@ -296,6 +296,19 @@ public class AdsStoreTests
     }
 
     [Fact]
+    public void ClosingTheStageTwoDealWithDeal4ShownMovesToStageFour()
+    {
+        TestGame.NewGamePastIntro();
+        PlayerPrefs.SetInt("specialdealoffercloseonce", 2);     // its timers have run out
+        PlayerPrefs.SetInt("bestdealBrought", 1);
+        PlayerPrefs.SetInt("starterpackBrought", 1);
+        PlayerPrefs.SetInt("autoclickerlifeonce", 1);           // all bought: deal4 is shown
+        TestGame.Click("specialDealPopupClick");
+        TestGame.Click("specialDealPopupClose");
+        Assert.Equal(4, PlayerPrefs.GetInt("specialdealoffercloseonce"));
+    }
+
+    [Fact]
     public void OnALowMemoryDeviceTheLoneBestDealSitsBelowLikeTheOtherLoneDeals()
     {
         FieldInfo memory = typeof(SystemInfo).GetField("memory", BindingFlags.Static | BindingFlags.NonPublic);
