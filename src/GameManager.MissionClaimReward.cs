@@ -327,9 +327,8 @@ public partial class GameManager : MonoBehaviour
 
 		else if (PlayerPrefs.GetInt("completedmission8task1") == 1 && PlayerPrefs.GetInt("completedmission8task2") == 1 && PlayerPrefs.GetInt("completedmission8task3") == 1 && PlayerPrefs.GetInt("completedmission8") == 0)
 		{
-			// Mission 8 pays 20 percent and still opens the popup below. Mission 9 is the reverse:
-			// 10 percent without the popup. The popup is therefore not tied to the bonus rate.
-			BigInteger bonusBase = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("20"));
+			// Mission 8 pays 10 percent.
+			BigInteger bonusBase = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
 			BigInteger bonus = BigInteger.Divide(bonusBase, BigInteger.Parse("100"));
 			BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + bonus;
 			PlayerPrefs.SetString("gamescore", newScore.ToString());
@@ -341,7 +340,7 @@ public partial class GameManager : MonoBehaviour
 			{
 				gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
 			}
-			// Mission 8 activates the popup even though it pays the 20 percent rate.
+			// Mission 8 activates the popup.
 			autoclickerPopUpthree.SetActive(true);
 			BigInteger skipBase1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("150"));
 			BigInteger skipPrice1 = BigInteger.Divide(skipBase1, BigInteger.Parse("100"));
@@ -364,10 +363,8 @@ public partial class GameManager : MonoBehaviour
 		}
 		else if (PlayerPrefs.GetInt("completedmission9task1") == 1 && PlayerPrefs.GetInt("completedmission9task2") == 1 && PlayerPrefs.GetInt("completedmission9task3") == 1 && PlayerPrefs.GetInt("completedmission9") == 0)
 		{
-			// Mission 9 pays 10 percent but, unlike the other 10 percent branches, does not
-			// activate autoclickerPopUpthree. For example a balance of 9 gives 90 / 100 = 0, so it
-			// stays 9.
-			BigInteger bonusBase = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+			// Mission 9 pays 20 percent.
+			BigInteger bonusBase = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("20"));
 			BigInteger bonus = BigInteger.Divide(bonusBase, BigInteger.Parse("100"));
 			BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + bonus;
 			PlayerPrefs.SetString("gamescore", newScore.ToString());

@@ -103,6 +103,18 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void MissionEightPaysTenPercentAndMissionNineTwenty()
+    {
+        Started();
+        foreach (string m in new[] { "8task1", "8task2", "8task3", "9task1", "9task2", "9task3" })
+            PlayerPrefs.SetInt("completedmission" + m, 1);
+        TestGame.Click("missionsclaimReward");
+        Assert.Equal("16500", PlayerPrefs.GetString("gamescore"));
+        TestGame.Click("missionsclaimReward");
+        Assert.Equal("19800", PlayerPrefs.GetString("gamescore"));
+    }
+
+    [Fact]
     public void AMissionSkipPaysOnlyWithEnoughMoney()
     {
         GameManager gm = Started();
