@@ -280,7 +280,7 @@ public partial class GameManager : MonoBehaviour
              StartCoroutine(missionPopupClose(3.0f));
             PlayerPrefs.SetInt("completed79", 1);
         }
-        if (BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) >= BigInteger.Parse("500000000000000000000000") && PlayerPrefs.GetInt("completed87") == 0
+        if (BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) >= BigInteger.Parse("50000000000000000000000") && PlayerPrefs.GetInt("completed87") == 0
           && PlayerPrefs.GetInt("completedmission29") == 1 && PlayerPrefs.GetInt("missionNexttimerbuffer") <= 0)
         {
             PlayerPrefs.SetInt("completedmission30task1", 1);

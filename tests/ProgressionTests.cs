@@ -115,6 +115,16 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void FiftyACFromTheOilWellsAtOnceCompletesItsMissionTask()
+    {
+        Started();
+        PlayerPrefs.SetInt("completedmission29", 1);
+        PlayerPrefs.SetString("earnedvalue", "50000000000000000000000");   // $50AC
+        TestGame.Click("collectFarmClick");
+        Assert.Equal(1, PlayerPrefs.GetInt("completedmission30task1"));
+    }
+
+    [Fact]
     public void AMissionSkipPaysOnlyWithEnoughMoney()
     {
         GameManager gm = Started();
