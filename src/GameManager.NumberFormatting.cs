@@ -95,7 +95,7 @@ public partial class GameManager : MonoBehaviour
 			if (calculatedvalue == 5L)
 			{
 				
-				return array[0]+array[1] + "." + array[2]+array[3]+array[4]+"K";
+				return array[0]+array[1] + "." + array[2]+array[3]+"K";
 				
 			}
 			if (calculatedvalue == 6L)

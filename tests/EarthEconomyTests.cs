@@ -53,6 +53,7 @@ public class EarthEconomyTests
         Assert.Equal("2", gm.territoriesLevel[1].text);
         Assert.Equal("1600", PlayerPrefs.GetString("territoriesPrice1"));
         Assert.Equal(gm.Calculations("1600"), gm.territoriesPrice[1].text);
+        Assert.Equal("39.00K", gm.territoriesPrice[4].text);
         Assert.Equal("6", PlayerPrefs.GetString("territoriesBenifit1"));   // the next level's gain
         Assert.Equal(gm.Calculations("6"), gm.territoriesBenifit[1].text);
         Assert.Equal("6", PlayerPrefs.GetString("territorytotal"));   // 2 + 4 a second
