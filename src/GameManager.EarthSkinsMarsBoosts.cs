@@ -210,6 +210,9 @@ public partial class GameManager : MonoBehaviour {
 			if(didSucceed)
 			{
 				PlayerPrefs.SetInt("unlockallearthskins",1);
+				PlayerPrefs.SetInt("unlocklatenightskin",1);
+				PlayerPrefs.SetInt("unlocksnowydayskin",1);
+				PlayerPrefs.SetInt("unlocklatesnowynightskin",1);
 				specialDealPopUpIAP.SetActive(true);
 
 				for (int i = 0; i < specialDealPopUpLabel.Length; i++) {

@@ -196,6 +196,10 @@ public class AdsStoreTests
             BigInteger perSecond = TestGame.Saved("territorytotal");
             TestGame.Click("doubleMoneyPerSecondClick");
             Assert.Equal(2 * perSecond, TestGame.Saved("territorytotal"));
+
+            TestGame.Click("UnlockAllEarthSkinsClick");
+            TestGame.Click("SkinsTabClick");
+            Assert.False(gm.skinLocked[1].activeSelf || gm.skinLocked[2].activeSelf || gm.skinLocked[3].activeSelf || gm.dontshowlastIap.activeSelf);
         }
         finally { IAP.TestPays = false; IAP.TestOwned.Clear(); }
     }
@@ -211,7 +215,7 @@ public class AdsStoreTests
         Assert.Equal(0, PlayerPrefs.GetInt("purchasednoads"));
         Assert.Equal(0, PlayerPrefs.GetInt("tempCustBtn20"));
 
-        IAP.TestOwned.AddRange(new[] { "unlockallaccessoriesoiltycoon", "com.vallavex.sheikhoiltycoon.removeads", "autoclickerlifeoiltycoon" });
+        IAP.TestOwned.AddRange(new[] { "unlockallaccessoriesoiltycoon", "com.vallavex.sheikhoiltycoon.removeads", "autoclickerlifeoiltycoon", "allearthskinsoiltycoon" });
         try
         {
             TestGame.Click("Restoreclick");
@@ -220,6 +224,7 @@ public class AdsStoreTests
             Assert.True(gm.autoClickLife.activeSelf);
             Assert.Equal(1, PlayerPrefs.GetInt("tempCustBtn20"));
             Assert.Equal(1, PlayerPrefs.GetInt("currentlevel30"));
+            Assert.Equal(1, PlayerPrefs.GetInt("unlocklatesnowynightskin"));
             // the listener's flags were raised by the inventory answer and gameUpdate has used them up
             TestGame.Wait(0.5f);
             Assert.False(GoogleIABEventListener.unlockbuildings);
