@@ -71,9 +71,8 @@ public partial class GameManager : MonoBehaviour
             LeaderBoardObjectsOnline[10].SetActive(true);
             leaderBoardPlayersrank.text = "# " + check.text;
             leaderboardValues[20].text = PlayerPrefs.GetString("username");
-            // The score shown here is the raw stored string, not passed through Calculations like
-            // the list scores.
-            leaderboardValues[21].text = PlayerPrefs.GetString("gamescore");
+            // The score goes through Calculations like the list scores.
+            leaderboardValues[21].text = Calculations(PlayerPrefs.GetString("gamescore"));
 
         }
         else

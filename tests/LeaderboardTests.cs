@@ -108,7 +108,7 @@ public class LeaderboardTests
             Assert.True(gm.LeaderBoardObjectsOnline[10].activeSelf);
             Assert.Equal("# 13", gm.leaderBoardPlayersrank.text);
             Assert.Equal("Ann", gm.leaderboardValues[20].text);
-            Assert.Equal("15000", gm.leaderboardValues[21].text);
+            Assert.Equal(gm.Calculations("15000"), gm.leaderboardValues[21].text);
 
             // a new score is sent on the next visit; in the top ten the player's own row goes
             PlayerPrefs.SetString("gamescore", "9500000000000");
