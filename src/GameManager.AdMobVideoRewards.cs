@@ -1136,6 +1136,11 @@ public partial class GameManager : MonoBehaviour
                     }
 
                 }
+                if (PlayerPrefs.GetInt("magicautoclick") >= 10)
+                {
+                    PlayerPrefs.SetInt("magicautoclick", 0);
+                    PlayerPrefs.SetInt("magicautoclickonce", 0);
+                }
                 // This runs after whichever branch was taken. Clearing magicballvideobool stops a
                 // repeated callback from paying again.
                 adBufferTimer = 0;

@@ -43,15 +43,13 @@ public partial class GameManager : MonoBehaviour
             {
                 AdMob.showRewardBasedAd();
 
-                // The tenth counted request locks the offer and resets both counters, so counting
-                // starts again from zero once the lock ends.
+                // The tenth counted request locks the offer; the reward resets both counters once it
+                // is paid, so counting starts again from zero.
                 if (PlayerPrefs.GetInt("magicautoclick") >= 10)
                 {
                     CountDownTimer3.instance.counterValue = 300;
                     CountDownTimer3.instance.activatetimer = true;
                     PlayerPrefs.SetInt("magicballshow", 1);
-                    PlayerPrefs.SetInt("magicautoclick", 0);
-                    PlayerPrefs.SetInt("magicautoclickonce", 0);
                     PlayerPrefs.SetString("sysStringwatchad", DateTime.Now.ToBinary().ToString());
                     PlayerPrefs.SetInt("watchadtimer", 300);
                 }

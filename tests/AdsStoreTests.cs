@@ -57,6 +57,18 @@ public class AdsStoreTests
     }
 
     [Fact]
+    public void TheTenthAdMobMagicBallAdPaysItsFortyPercent()
+    {
+        TestGame.NewGamePastIntro();
+        PlayerPrefs.SetInt("magicautoclick", 9);
+        PlayerPrefs.SetInt("magicautoclickonce", 9);          // the next offer is the 40% one
+        TestGame.Click("magicBallVideoClick");
+        TestGame.Wait(0.2f);
+        Assert.Equal("21000", PlayerPrefs.GetString("gamescore"));
+        Assert.Equal(0, PlayerPrefs.GetInt("magicautoclickonce"));
+    }
+
+    [Fact]
     public void WithoutAdMobTheUnityAdsPathPaysTheSameOffer()
     {
         GameManager gm = TestGame.NewGamePastIntro();
