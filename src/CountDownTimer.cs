@@ -71,11 +71,7 @@ public class CountDownTimer : MonoBehaviour
         {
             GoToMinimize();
         }
-    }
-
-    void OnApplicationFocus(bool isGameFocus)
-    {
-        if (isGameFocus == true)
+        else
         {
             GoToMaximize();
         }

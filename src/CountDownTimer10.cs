@@ -50,11 +50,7 @@ public class CountDownTimer10 : MonoBehaviour
         {
             GoToMinimize();
         }
-    }
-
-    void OnApplicationFocus(bool isGameFocus)
-    {
-        if (isGameFocus == true)
+        else
         {
             GoToMaximize();
         }

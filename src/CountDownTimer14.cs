@@ -51,11 +51,7 @@ public class CountDownTimer14 : MonoBehaviour
         {
             GoToMinimize();
         }
-    }
-
-    void OnApplicationFocus(bool isGameFocus)
-    {
-        if (isGameFocus == true)
+        else
         {
             GoToMaximize();
         }

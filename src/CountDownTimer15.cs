@@ -53,11 +53,7 @@ public class CountDownTimer15 : MonoBehaviour
         {
             GoToMinimize();
         }
-    }
-
-    void OnApplicationFocus(bool isGameFocus)
-    {
-        if (isGameFocus == true)
+        else
         {
             GoToMaximize();
         }

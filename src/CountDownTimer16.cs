@@ -53,11 +53,7 @@ public class CountDownTimer16 : MonoBehaviour
         {
             GoToMinimize();
         }
-    }
-
-    void OnApplicationFocus(bool isGameFocus)
-    {
-        if (isGameFocus == true)
+        else
         {
             GoToMaximize();
         }

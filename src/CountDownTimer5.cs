@@ -53,11 +53,8 @@ public class CountDownTimer5 : MonoBehaviour {
 		{//app is paused
 			GoToMinimize();
 		}
-	}
-
-	void OnApplicationFocus(bool isGameFocus)
-	{
-		if (isGameFocus) {
+		else
+		{
 			//app is resume
 			GoToMaximize();
 		}

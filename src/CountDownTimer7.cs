@@ -58,11 +58,7 @@ public class CountDownTimer7 : MonoBehaviour {
         {//app is paused
             GoToMinimize();
         }
-    }
-
-    void OnApplicationFocus(bool isGameFocus)
-    {
-        if (isGameFocus)
+        else
         {
             //app is resume
             GoToMaximize();

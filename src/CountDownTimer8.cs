@@ -61,11 +61,7 @@ public class CountDownTimer8 : MonoBehaviour
         {//app is paused
             GoToMinimize();
         }
-    }
-
-    void OnApplicationFocus(bool isGameFocus)
-    {
-        if (isGameFocus)
+        else
         {
             //app is resume
             GoToMaximize();

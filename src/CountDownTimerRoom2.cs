@@ -69,11 +69,8 @@ public class CountDownTimerRoom2 : MonoBehaviour {
 		{//app is paused
 			GoToMinimize();
 		}
-	}
-
-	void OnApplicationFocus(bool isGameFocus)
-	{
-		if (isGameFocus) {
+		else
+		{
 			//app is resume
 			GoToMaximize();
 		}

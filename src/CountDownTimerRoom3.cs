@@ -57,12 +57,8 @@ public class CountDownTimerRoom3 : MonoBehaviour {
 		{//app is paused
 			GoToMinimize();
 		}
-	}
-
-	void OnApplicationFocus(bool isGameFocus)
-	{
-		if (isGameFocus)
-        {
+		else
+		{
 			//app is resume
 			GoToMaximize();
 		}

@@ -56,11 +56,7 @@ public class MarsCountDownTimer : MonoBehaviour
         {//app is paused
             GoToMinimize();
         }
-    }
-
-    void OnApplicationFocus(bool isGameFocus)
-    {
-        if (isGameFocus)
+        else
         {
             //app is resume
             GoToMaximize();

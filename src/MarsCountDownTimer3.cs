@@ -70,11 +70,7 @@ public class MarsCountDownTimer3 : MonoBehaviour
         {//app is paused
             GoToMinimize();
         }
-    }
-
-    void OnApplicationFocus(bool isGameFocus)
-    {
-        if (isGameFocus)
+        else
         {
             //app is resume
             GoToMaximize();

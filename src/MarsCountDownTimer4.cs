@@ -55,11 +55,7 @@ public class MarsCountDownTimer4 : MonoBehaviour
         {//app is paused
             GoToMinimize();
         }
-    }
-
-    void OnApplicationFocus(bool isGameFocus)
-    {
-        if (isGameFocus)
+        else
         {
             //app is resume
             GoToMaximize();

@@ -178,6 +178,14 @@ public class EarthEconomyTests
         PlayerPrefs.SetString("sysString", Ago(50));
         Engine.Pause(false);
         Assert.Equal("20", PlayerPrefs.GetString("earnedvalue"));
+
+        // the focus lost and back with no pause, after minutes of play that the ticks paid
+        PlayerPrefs.SetString("sysString", Ago(150));
+        foreach (var t in timers) PlayerPrefs.SetString(t.time, Ago(1000));
+        Engine.Focus(false);
+        Engine.Focus(true);
+        Assert.Equal("20", PlayerPrefs.GetString("earnedvalue"));
+        foreach (var t in timers) Assert.InRange(PlayerPrefs.GetInt(t.value), 3998, 4000);
     }
 
     [Fact]

@@ -126,6 +126,12 @@ namespace UnityEngine
             if (paused) PlayerPrefs.Save();
         }
 
+        /// <summary>The focus lost or back with no pause, as when a device's notification shade is pulled down.</summary>
+        public static void Focus(bool focused)
+        {
+            foreach (MonoBehaviour mb in ActiveScripts()) Send(mb, "OnApplicationFocus", focused);
+        }
+
         public static void Quit()
         {
             foreach (MonoBehaviour mb in ActiveScripts()) Send(mb, "OnApplicationQuit");
