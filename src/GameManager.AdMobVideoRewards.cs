@@ -1543,7 +1543,8 @@ public partial class GameManager : MonoBehaviour
             farm.SetActive(false);
             // The extra percentage applies only when bongBarValue1 is above 0. In that case
             // collectFarmmynumber3 = earnedvalue × bongPercentageValue1 / 100. When bongBarValue1
-            // is 0, the field is not recomputed here and keeps the last value it held.
+            // is 0, the field is 0.
+            collectFarmmynumber3 = 0;
             if (PlayerPrefs.GetInt("bongBarValue1") > 0)
             {
                 // Example: earnedvalue 500 with bongPercentageValue1 10 gives 5000 / 100 = 50.

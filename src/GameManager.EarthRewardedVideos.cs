@@ -606,12 +606,12 @@ public partial class GameManager : MonoBehaviour {
 				// Hides the farm object before paying out.
 				farm.SetActive (false);
 
+				collectFarmmynumber3 = 0;
 				if (PlayerPrefs.GetInt ("bongBarValue1") > 0) 
 				{
 					// Bonus is earnedvalue times bongPercentageValue1 divided by 100, truncated
 					// toward zero; e.g. earnedvalue 250 and percentage 40 give 10000 / 100 = 100.
-					// When bongBarValue1 is 0 this step is skipped and collectFarmmynumber3 keeps
-					// whatever value it last held.
+					// When bongBarValue1 is 0 this step is skipped and collectFarmmynumber3 stays 0.
 					tempmynumber23 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")), BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue1").ToString ()));
 					collectFarmmynumber3 = BigInteger.Divide (tempmynumber23, BigInteger.Parse ("100"));
 				}

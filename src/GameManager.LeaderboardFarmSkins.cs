@@ -183,6 +183,7 @@ public partial class GameManager : MonoBehaviour
         // The bonus applies only while bongBarValue1 is positive. It adds bongPercentageValue1
         // percent of the earnings, rounded down. For example, 2000 earned at 25 gives 2000*25/100
         // = 500 extra.
+        collectFarmmynumber3 = 0;
         if (PlayerPrefs.GetInt("bongBarValue1") > 0)
         {
         
