@@ -122,7 +122,7 @@ namespace UnityEngine
         public static void Pause(bool paused)
         {
             foreach (MonoBehaviour mb in ActiveScripts()) Send(mb, "OnApplicationPause", paused);
-            foreach (MonoBehaviour mb in ActiveScripts()) Send(mb, "OnApplicationFocus", !paused);
+            Focus(!paused);
             if (paused) PlayerPrefs.Save();
         }
 
